@@ -1,0 +1,253 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Drawing.Drawing2D;
+using System.Windows.Forms;
+
+namespace Win10Form.Controls
+{
+    /// <summary>
+    /// Icon with a first text line and a second text that wraps into several lines; the lines are
+    /// split by Re and kept in SpltChars.
+    /// </summary>
+    public class ImageTextMixing : Control
+    {
+        public ImageTextMixing()
+        {
+            SetStyle(ControlStyles.UserPaint, true);
+            SetStyle(ControlStyles.AllPaintingInWmPaint, true);
+            SetStyle(ControlStyles.DoubleBuffer, true);
+        }
+
+        private string firstLineTxt;
+
+
+        [Browsable(true)]
+        [Description("第一行text")]
+        [Category("自定义")]
+        [DefaultValue("属性默认值")]
+        public string FirstLineTxt
+        {
+            get { return firstLineTxt; }
+            // Changing the first line does not repaint and does not split the text again.
+            set { firstLineTxt = value; }
+        }
+
+        private string secondLineTxt;
+
+        [Browsable(true)]
+        [Description("第二行text")]
+        [Category("自定义")]
+        [DefaultValue("属性默认值")]
+        public string SecondLineTxt
+        {
+            get { return secondLineTxt; }
+            set
+            {
+                secondLineTxt = value;
+                Re();
+                this.Invalidate();
+            }
+        }
+
+        private Image image;
+
+        [Browsable(true)]
+        [Description("图标")]
+        [Category("自定义")]
+        [DefaultValue("属性默认值")]
+        public Image Image
+        {
+            get { return image; }
+            set
+            {
+                image = value;
+                Re();
+                this.Invalidate();
+            }
+        }
+
+        private Point imageLocation = new Point(12, 18);
+
+        [Browsable(true)]
+        [Description("图片位置")]
+        [Category("自定义")]
+        [DefaultValue("属性默认值")]
+        public Point ImageLocation
+        {
+            get { return imageLocation; }
+            // ImageLocation takes part in the wrap width, but setting it does not call Re, so the
+            // lines stay split for the old position.
+            set { imageLocation = value; }
+        }
+
+        Font SecondFont = new Font("微软雅黑", 10F, FontStyle.Regular);
+
+        /// <summary>
+        /// The wrapped lines of the second text, computed whenever the text, the image or the size
+        /// changes, and read during painting.
+        /// </summary>
+        List<string> SpltChars = new List<string>();
+
+        private bool isMove = false;
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+
+            using (Bitmap b = new Bitmap(ClientSize.Width, ClientSize.Height))
+            using (Graphics g = Graphics.FromImage(b))
+            {
+                g.Clear(this.BackColor);
+
+                if (this.isMove) //鼠标移动
+                    g.DrawRectangle(new Pen(new SolidBrush(Color.FromArgb(230, 230, 230)), 2f), new Rectangle(ClientRectangle.X, ClientRectangle.Y, ClientRectangle.Width - 2, ClientRectangle.Height - 2));
+                g.SmoothingMode = SmoothingMode.HighQuality;
+                int imageWidth = 0;
+                if (image != null)
+                {
+                    //添加图片
+                    g.DrawImage(image, new Rectangle(this.ImageLocation, image.Size));
+                    imageWidth = image.Width;
+                }
+                Font firstFont = new Font("微软雅黑", 10F, FontStyle.Regular);
+                g.DrawString(FirstLineTxt, firstFont, new SolidBrush(Color.Black), new PointF(ImageLocation.X * 2 + imageWidth, ImageLocation.Y));
+
+
+                StringFormat format = new StringFormat();
+                format.FormatFlags = StringFormatFlags.MeasureTrailingSpaces;
+                Size firstSize = Size.Round(g.MeasureString(FirstLineTxt, firstFont, 500, format));
+                // Line spacing is measured from the first-line text in the second font, so the
+                // step depends on that text; when it is empty the lines may overlap.
+                Size SecondSize = Size.Round(g.MeasureString(FirstLineTxt, SecondFont, 500, format));
+
+                //计算前面的总高度
+                int nums = 0;
+
+
+                for (int i = 0; i < SpltChars.Count; i++)
+                {
+                    g.DrawString(SpltChars[i], SecondFont, new SolidBrush(Color.FromArgb(102, 102, 102)), new PointF(ImageLocation.X * 2 + imageWidth, ImageLocation.Y + firstSize.Height + 1 + nums));
+                    // Every wrapped line moves down by one measured line height plus 1 pixel.
+                    nums += SecondSize.Height + 1;
+                }
+                format.Dispose();
+
+                e.Graphics.DrawImageUnscaled(b, 0, 0);
+            }
+        }
+
+        /// <summary>
+        /// Removes one character at a time from the end until the text fits the width, recursing
+        /// once per character removed.
+        /// </summary>
+        private void GetHe(ref string name, ref List<string> Names, int width)
+        {
+            Graphics g = this.CreateGraphics();
+            if (g.MeasureString(name, new Font("微软雅黑", 10F, FontStyle.Regular)).Width > width)
+            {
+                name = name.Remove(name.Length - 1, 1);
+                GetHe(ref name, ref Names, width);
+            }
+        }
+
+        private void Re()
+        {
+
+            int imageWidth = 0;
+            if (image != null)
+            {
+                imageWidth = image.Width;
+            }
+
+            if (secondLineTxt != null && !secondLineTxt.Equals(""))
+            {
+                // The width left for text is the control width minus the image, its left offset
+                // and 10 pixels; when this is zero or less, the old lines are kept.
+                int width = this.Width - imageWidth - imageLocation.X - 10;
+                if (width > 0)
+                    SpltChars = SpltChar(secondLineTxt, width);
+            }
+        }
+
+
+        /// <summary>
+        /// Splits a too-wide text: the first line is the longest prefix that fits, and every later
+        /// line has a fixed character count taken from that first line.
+        /// </summary>
+        private void GetBranch(ref List<string> Names, string name, int width)
+        {
+
+            Graphics g = this.CreateGraphics();
+            if (g.MeasureString(name, new Font("微软雅黑", 10F, FontStyle.Regular)).Width > width)
+            {
+                string hname = name;
+                GetHe(ref hname, ref Names, width);
+                Names.Add(hname);
+
+                if (Names.Count > 0 && Names[0] != name)
+                {
+                    string hestr = Names[0];
+
+                    // Spaces and full-width brackets in the first line are given extra weight,
+                    // which shortens the fixed length of the following lines; the result always
+                    // includes 1 extra character.
+                    int hexiangXlength = hestr.Replace(" ", "//").Length - hestr.Length + (hestr.Replace("（", "///").Replace("）", "///").Length - hestr.Length) / 2 + 1;
+
+                    int fanzhuanlen = hestr.Length - hexiangXlength;
+
+
+                    int len = Names[0].Length;
+                    // Whole chunks are added while one more still fits inside the text; the
+                    // remainder becomes the last line.
+                    while (len + fanzhuanlen < name.Length)
+                    {
+                        string str2 = name.Substring(len, fanzhuanlen);
+                        Names.Add(str2);
+                        len = len + fanzhuanlen;
+                    }
+
+                    Names.Add(name.Substring(len, name.Length - len));
+                }
+            }
+            else
+            {
+                Names.Add(name);
+            }
+        }
+
+        private List<string> SpltChar(string text, int width)
+        {
+            List<string> Names = new List<string>();
+            GetBranch(ref Names, text, width);
+            return Names;
+        }
+
+        protected override void OnMouseEnter(EventArgs e)
+        {
+            base.OnMouseEnter(e);
+            this.Cursor = Cursors.Hand;
+            this.isMove = true;
+            Invalidate();
+        }
+
+        protected override void OnMouseLeave(EventArgs e)
+        {
+            base.OnMouseLeave(e);
+            this.Cursor = Cursors.Default;
+            this.isMove = false;
+            Invalidate();
+        }
+
+        /// <summary>
+        /// The wrapping depends on the width, so the lines are split again on every resize.
+        /// </summary>
+        protected override void OnSizeChanged(EventArgs e)
+        {
+            base.OnSizeChanged(e);
+            Re();
+            this.Invalidate();
+        }
+    }
+}

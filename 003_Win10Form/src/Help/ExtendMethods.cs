@@ -1,0 +1,63 @@
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.IO;
+using System.Xml.Serialization;
+
+namespace Win10Form.Help
+{
+
+    public static class ExtendMethods
+    {
+        public static void ListAddFormat(this List<string> list, string format, object arg0)
+        {
+            var str = string.Format(format, arg0);
+            list.Add(str);
+        }
+        public static void WriteLineAesEncrypt(this BinaryWriter stream, string format, object arg0)
+        {
+            var str = string.Format(format, arg0);
+            // BinaryWriter.Write(string) adds a length prefix, so no newline is written and
+            // readers need ReadString.
+            stream.Write(str);
+        }
+        public static string RemoveBrackets(this string str)
+        {
+            var end = str.LastIndexOf('(');
+            if (end == -1)
+            {
+                return str;
+            }
+            // Cuts from the last '(' to the end, so "Name (a) (b)" becomes "Name (a) " with the
+            // space kept.
+            return str.Remove(end, str.Length - end);
+        }
+
+        public static T Clone<T>(this T obj)
+        {
+            object returnObj;
+            using (var memoryStream = new MemoryStream())
+            {
+                // Only public read-write members are copied, and T needs a public parameterless
+                // constructor.
+                var xml = new XmlSerializer(typeof(T));
+                xml.Serialize(memoryStream, obj);
+                // The stream must be rewound after Serialize, or Deserialize would start reading
+                // at the end.
+                memoryStream.Seek(0, SeekOrigin.Begin);
+                returnObj = xml.Deserialize(memoryStream);
+                memoryStream.Close();
+            }
+            return (T)returnObj;
+        }
+        public static DescriptionAttribute[] GetDescriptAttr(this System.Reflection.FieldInfo fieldInfo)
+        {
+            if (fieldInfo != null)
+            {
+                // Gives an empty array when the field has no Description attribute, and null only
+                // when fieldInfo is null.
+                return (DescriptionAttribute[])fieldInfo.GetCustomAttributes(typeof(DescriptionAttribute), false);
+            }
+            return null;
+        }
+    }
+}
