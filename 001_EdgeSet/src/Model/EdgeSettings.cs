@@ -1,4 +1,4 @@
-using EdgeSet.Help;
+using SendEmails.Help;
 using EdgeSet.Model.Appearance;
 using EdgeSet.Model.DefaultBrowser;
 using EdgeSet.Model.StartHomeNTP;

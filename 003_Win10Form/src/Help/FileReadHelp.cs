@@ -8,6 +8,7 @@ using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Win10Form.Model;
+using SendEmails.Help;
 using System.Text; 
 
 namespace Win10Form.Help
