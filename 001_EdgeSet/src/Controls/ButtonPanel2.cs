@@ -94,6 +94,7 @@ namespace EdgeSet.Controls
                     PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs("IsCheck"));
                     Reset();
                     CheckedValueChanged?.Invoke(this, null);
+                    IsCheckChanged?.Invoke(this, EventArgs.Empty);
                 }
             }
         }
@@ -196,6 +197,9 @@ namespace EdgeSet.Controls
         public event EventHandler PanelClick;
 
         public event EventHandler CheckedValueChanged;
+
+        /// <summary>Raised when IsCheck changes; a binding writes the value back through it.</summary>
+        public event EventHandler IsCheckChanged;
 
         public event PropertyChangedEventHandler PropertyChanged;
 

@@ -106,9 +106,9 @@ namespace EdgeSet.Main
             };
         }
 
-        public List<Controls.ImageText> GetImageItems(int width, int height, System.EventHandler @event)
+        public List<Win10Form.Controls.ImageText> GetImageItems(int width, int height, System.EventHandler @event)
         {
-            List<Controls.ImageText> list = new List<Controls.ImageText>();
+            List<Win10Form.Controls.ImageText> list = new List<Win10Form.Controls.ImageText>();
             List<Item> items = GetItems();
             for (int i = 0; i < items.Count; i++)
             {
@@ -116,7 +116,7 @@ namespace EdgeSet.Main
                 // GetName below returns null and the URL ends in "settings/".
                 items[i].ItemType = (ItemType)i;
                 items[i].TitleUrl = "edge://settings/" + System.Enum.GetName(typeof(ItemType), (ItemType)i);
-                var item = new Controls.ImageText()
+                var item = new Win10Form.Controls.ImageText()
                 {
                     Height = height,
                     Width = width,

@@ -82,6 +82,28 @@ namespace Win10Form.Controls
             }
         }
 
+        private Color enterBackColor = Color.Empty;
+
+        [Browsable(true)]
+        [Description("鼠标移入时的背景色")]
+        [Category("自定义")]
+        public Color EnterBackColor
+        {
+            get { return enterBackColor; }
+            set { enterBackColor = value; }
+        }
+
+        private Color selectedBackColor = Color.Empty;
+
+        [Browsable(true)]
+        [Description("选中时的背景色")]
+        [Category("自定义")]
+        public Color SelectedBackColor
+        {
+            get { return selectedBackColor; }
+            set { selectedBackColor = value; }
+        }
+
         private bool isMove = false;
 
         protected override void OnPaint(PaintEventArgs e)
@@ -94,8 +116,10 @@ namespace Win10Form.Controls
             using (Graphics g = Graphics.FromImage(b))
             {
                 g.Clear(this.BackColor);
+                if (this.isSelect && !selectedBackColor.IsEmpty)
+                    g.FillRectangle(new SolidBrush(selectedBackColor), ClientRectangle);
                 if (this.isMove) //鼠标移动
-                    g.FillRectangle(new SolidBrush(Color.FromArgb(212, 212, 212)), ClientRectangle);
+                    g.FillRectangle(new SolidBrush(enterBackColor.IsEmpty ? Color.FromArgb(212, 212, 212) : enterBackColor), ClientRectangle);
                 if (this.isSelect) //选中状态添加一个提醒条
                     g.FillRectangle(new SolidBrush(Color.FromArgb(0, 120, 215)), new Rectangle(new Point(0, 8), new Size(5, Height - 16)));
                 g.SmoothingMode = SmoothingMode.HighQuality;
