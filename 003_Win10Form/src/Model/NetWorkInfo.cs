@@ -172,11 +172,7 @@ namespace Win10Form.Model {
             }
         }
 
-        /// <summary>
-        /// These backing fields are public. Writing to a field directly skips OnPropertyChanged, so
-        /// bound controls keep showing the old value until some other property raises the event.
-        /// </summary>
-        public string vpntype;
+        private string vpntype;
         public string VpnType {
             get => vpntype;
             set {
@@ -185,7 +181,7 @@ namespace Win10Form.Model {
             }
         }
 
-        public string vpnsecretkey;
+        private string vpnsecretkey;
         public string VpnSecretKey {
             get => vpnsecretkey;
             set {
@@ -194,7 +190,7 @@ namespace Win10Form.Model {
             }
         }
 
-        public string logintype;
+        private string logintype;
         public string LoginType {
             get => logintype;
             set {
@@ -203,7 +199,7 @@ namespace Win10Form.Model {
             }
         }
 
-        public string vpnname;
+        private string vpnname;
         public string VpnName {
             get => vpnname;
             set {
@@ -212,7 +208,7 @@ namespace Win10Form.Model {
             }
         }
 
-        public string vpnpwd;
+        private string vpnpwd;
         public string VpnPwd {
             get => vpnpwd;
             set {
@@ -221,10 +217,7 @@ namespace Win10Form.Model {
             }
         }
 
-        /// <summary>
-        /// This field is public too. Assigning it directly raises no change notification.
-        /// </summary>
-        public bool vpnremember;
+        private bool vpnremember;
 
         public bool VpnRemember {
             get => vpnremember;
