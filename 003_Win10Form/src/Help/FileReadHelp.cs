@@ -744,33 +744,6 @@ namespace Win10Form.Help
                     {
                         AllData.Instance.FacilityInfo = new FacilityInfo();
                     }
-                    // This split uses the combined driver value that is in memory when the method
-                    // is called. It needs exactly two '■' parts; any other count leaves
-                    // Manufacturer and PrinterModel unchanged.
-                    if (!string.IsNullOrEmpty(AllData.Instance.FacilityInfo.InstallationPrintDriver))
-                    {
-                        var lst = AllData.Instance.FacilityInfo.InstallationPrintDriver.Split('■');
-                        if (lst.Count() == 2)
-                        {
-                            AllData.Instance.FacilityInfo.Manufacturer = lst[0];
-                            AllData.Instance.FacilityInfo.PrinterModel = lst[1];
-                        }
-                    }
-                    if (!string.IsNullOrEmpty(AllData.Instance.FacilityInfo.PrintShareSetup))
-                    {
-                        var lst = AllData.Instance.FacilityInfo.PrintShareSetup.Split('■');
-                        // The share values are filled only when there are exactly three parts. The
-                        // written "0" has one part, so the name fields stay as they were.
-                        if (lst.Count() == 3)
-                        {
-                            AllData.Instance.FacilityInfo.PrintShareName = lst[0];
-                            AllData.Instance.FacilityInfo.PrintShareLocation = lst[1];
-                            AllData.Instance.FacilityInfo.PrintShareNote = lst[2];
-                        }
-                        // IsShare becomes false only for the literal "0". Any other non-empty
-                        // value, even one with the wrong number of parts, sets it to true.
-                        AllData.Instance.FacilityInfo.IsShare = AllData.Instance.FacilityInfo.PrintShareSetup != "0";
-                    }
                     break;
                 case AllData.DataType.个性化:
                     if (AllData.Instance.individuationInfo == null)
@@ -874,6 +847,35 @@ namespace Win10Form.Help
                         }
                     }
                 });
+            }
+            if (type == AllData.DataType.设备)
+            {
+                // This split runs after the read, on the combined driver value just loaded. It needs
+                // exactly two '■' parts; any other count leaves Manufacturer and PrinterModel unchanged.
+                if (!string.IsNullOrEmpty(AllData.Instance.FacilityInfo.InstallationPrintDriver))
+                {
+                    var lst = AllData.Instance.FacilityInfo.InstallationPrintDriver.Split('■');
+                    if (lst.Count() == 2)
+                    {
+                        AllData.Instance.FacilityInfo.Manufacturer = lst[0];
+                        AllData.Instance.FacilityInfo.PrinterModel = lst[1];
+                    }
+                }
+                if (!string.IsNullOrEmpty(AllData.Instance.FacilityInfo.PrintShareSetup))
+                {
+                    var lst = AllData.Instance.FacilityInfo.PrintShareSetup.Split('■');
+                    // The share values are filled only when there are exactly three parts. The
+                    // written "0" has one part, so the name fields stay as they were.
+                    if (lst.Count() == 3)
+                    {
+                        AllData.Instance.FacilityInfo.PrintShareName = lst[0];
+                        AllData.Instance.FacilityInfo.PrintShareLocation = lst[1];
+                        AllData.Instance.FacilityInfo.PrintShareNote = lst[2];
+                    }
+                    // IsShare becomes false only for the literal "0". Any other non-empty
+                    // value, even one with the wrong number of parts, sets it to true.
+                    AllData.Instance.FacilityInfo.IsShare = AllData.Instance.FacilityInfo.PrintShareSetup != "0";
+                }
             }
             // This reattaches the save handler to every non-null object, including the objects
             // created during this load.
