@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using Win10Form.BasicsForm;
 using Win10Form.Controls;
 using Win10Form.Help;
-using Win10Form.Model.AllData;
+using static Win10Form.Model.AllData;
 using Win10Form.UserControls;
 
 #endregion
@@ -32,6 +32,7 @@ namespace Win10Form
             imageText7.Click += ImageText2_Click;
             imageText8.Click += ImageText2_Click;
             It_Homepage.Click += It_Homepage_Click;
+            label1.Text = "设备";
         }
 
         private void It_Homepage_Click(object sender, EventArgs e)

@@ -3,7 +3,7 @@
 using System;
 using System.Windows.Forms;
 using Win10Form.Help;
-using Win10Form.Model.AllData;
+using static Win10Form.Model.AllData;
 
 #endregion
 

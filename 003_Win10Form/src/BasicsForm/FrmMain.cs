@@ -42,7 +42,7 @@ namespace Win10Form.BasicsForm
         private PictureBox PicClose;
         public Label label2;
         private System.Windows.Forms.FlowLayoutPanel flowLayoutPanel1;
-        private Controls.PanelBorder panelBorder1;
+        private EdgeSet.Controls.PanelBorder panelBorder1;
         private PictureBox pictureBox19;
         private TextBox txtSearch;
         private System.ComponentModel.IContainer components = null;
@@ -213,7 +213,7 @@ namespace Win10Form.BasicsForm
             this.PicClose = new System.Windows.Forms.PictureBox();
             this.PicMax = new System.Windows.Forms.PictureBox();
             this.PicMin = new System.Windows.Forms.PictureBox();
-            this.panelBorder1 = new Win10Form.Controls.PanelBorder();
+            this.panelBorder1 = new EdgeSet.Controls.PanelBorder();
             this.imageTextMixing1 = new Win10Form.Controls.ImageTextMixing();
             this.imageTextMixing2 = new Win10Form.Controls.ImageTextMixing();
             this.imageTextMixing3 = new Win10Form.Controls.ImageTextMixing();

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using Win10Form.BasicsForm;
 using Win10Form.Controls;
 using Win10Form.Help;
-using Win10Form.Model.AllData;
+using static Win10Form.Model.AllData;
 using Win10Form.UpdateSecurity.UserControls;
 
 namespace Win10Form.UpdateSecurity
