@@ -1,0 +1,77 @@
+using System.Windows.Forms;
+using Win10Form.Controls;
+
+namespace Win10Form.UserControls {
+	partial class PenUser {
+		/// <summary>
+		/// Required designer variable.
+		/// </summary>
+		private System.ComponentModel.IContainer components = null;
+
+		/// <summary>
+		/// Clean up any resources being used.
+		/// </summary>
+		/// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+		protected override void Dispose(bool disposing) {
+			if (disposing && (components != null)) {
+				components.Dispose();
+			}
+			base.Dispose(disposing);
+		}
+
+		private Panel panMain;
+		private Label lblHeading;
+		private Label lbl_HandwrittenPanel;
+		private SwitchButton sbt_HandwrittenPanel;
+
+		#region Windows Form Designer generated code
+
+		/// <summary>
+		/// Required method for Designer support - do not modify
+		/// the contents of this method with the code editor.
+		/// </summary>
+		private void InitializeComponent() {
+			this.panMain = new System.Windows.Forms.Panel();
+			this.lblHeading = new System.Windows.Forms.Label();
+			this.lbl_HandwrittenPanel = new System.Windows.Forms.Label();
+			this.sbt_HandwrittenPanel = new Win10Form.Controls.SwitchButton();
+			this.panMain.SuspendLayout();
+			this.SuspendLayout();
+			this.panMain.AutoScroll = true;
+			this.panMain.BackColor = System.Drawing.Color.White;
+			this.panMain.Font = new System.Drawing.Font("微软雅黑", 11F);
+			this.panMain.Controls.Add(this.lblHeading);
+			this.panMain.Controls.Add(this.lbl_HandwrittenPanel);
+			this.panMain.Controls.Add(this.sbt_HandwrittenPanel);
+			this.panMain.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.panMain.Location = new System.Drawing.Point(0, 0);
+			this.panMain.Name = "panMain";
+			this.panMain.Size = new System.Drawing.Size(877, 716);
+			this.panMain.TabIndex = 0;
+			this.lblHeading.AutoSize = true;
+			this.lblHeading.Font = new System.Drawing.Font("微软雅黑", 14F);
+			this.lblHeading.Location = new System.Drawing.Point(15, 12);
+			this.lblHeading.Name = "lblHeading";
+			this.lblHeading.Text = "笔和Windows Ink";
+			this.lbl_HandwrittenPanel.AutoSize = true;
+			this.lbl_HandwrittenPanel.Location = new System.Drawing.Point(15, 57);
+			this.lbl_HandwrittenPanel.Name = "lbl_HandwrittenPanel";
+			this.lbl_HandwrittenPanel.Text = "在手写面板上用手指书写";
+			this.sbt_HandwrittenPanel.Location = new System.Drawing.Point(18, 84);
+			this.sbt_HandwrittenPanel.Name = "sbt_HandwrittenPanel";
+			this.sbt_HandwrittenPanel.Size = new System.Drawing.Size(75, 23);
+			this.sbt_HandwrittenPanel.TabIndex = 3;
+			this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+			this.Controls.Add(this.panMain);
+			this.Name = "PenUser";
+			this.Size = new System.Drawing.Size(877, 716);
+			this.panMain.ResumeLayout(false);
+			this.panMain.PerformLayout();
+			this.ResumeLayout(false);
+
+		}
+
+		#endregion
+	}
+}
