@@ -38,7 +38,7 @@ namespace Win10Form
         }
 
         /// <summary>
-        /// The entry is matched by its whole Title; an entry without a page leaves PnlRq empty.
+        /// The entry is matched by its whole Title.
         /// </summary>
         private void ImageText2_Click(object sender, EventArgs e)
         {
@@ -48,7 +48,11 @@ namespace Win10Form
                 imageText.Focus();
                 this.PnlRq.Controls.Clear();
                 this.LblTitle.Text = imageText.Title;
-                if (imageText.Title == "WLAN")
+                if (imageText.Title == "状态")
+                {
+                    this.PnlRq.Controls.Add(new ucZhuangtai { Dock = DockStyle.Fill });
+                }
+                else if (imageText.Title == "WLAN")
                 {
                     this.PnlRq.Controls.Add(new ucWlan { Dock = DockStyle.Fill });
                 }
@@ -63,6 +67,18 @@ namespace Win10Form
                 else if (imageText.Title == "VPN")
                 {
                     this.PnlRq.Controls.Add(new ucVpn { Dock = DockStyle.Fill });
+                }
+                else if (imageText.Title == "飞行模式")
+                {
+                    this.PnlRq.Controls.Add(new ucFeixingMoshi { Dock = DockStyle.Fill });
+                }
+                else if (imageText.Title == "移动热点")
+                {
+                    this.PnlRq.Controls.Add(new ucYidongRedian { Dock = DockStyle.Fill });
+                }
+                else if (imageText.Title == "代理")
+                {
+                    this.PnlRq.Controls.Add(new ucDaili { Dock = DockStyle.Fill });
                 }
             }
         }
