@@ -16,10 +16,10 @@ namespace Win10Form.UserControls
             // shown as selected.
             if (!cmbDisplay_ChangeText.Items.Contains(AllData.Instance.individuationInfo.Display_ChangeText))
                 cmbDisplay_ChangeText.Items.Add(AllData.Instance.individuationInfo.Display_ChangeText);
-            cmbDisplay_ChangeText.DataBindings.Add("SelectedItem", AllData.Instance.individuationInfo, "Display_ChangeText");
+            cmbDisplay_ChangeText.DataBindings.Add("SelectedItem", AllData.Instance.individuationInfo, "Display_ChangeText", false, DataSourceUpdateMode.OnPropertyChanged);
             txtResulution.DataBindings.Add("Text", AllData.Instance.individuationInfo, "Resulution", true, DataSourceUpdateMode.OnPropertyChanged);
-            sbtnYeJianEnable.DataBindings.Add("IsSelect", AllData.Instance.individuationInfo, "YeJianEnable");
-            cmbXianshiOrientation.DataBindings.Add("SelectedItem", AllData.Instance.individuationInfo, "XianshiOrientation");
+            sbtnYeJianEnable.DataBindings.Add("IsSelect", AllData.Instance.individuationInfo, "YeJianEnable", false, DataSourceUpdateMode.OnPropertyChanged);
+            cmbXianshiOrientation.DataBindings.Add("SelectedItem", AllData.Instance.individuationInfo, "XianshiOrientation", false, DataSourceUpdateMode.OnPropertyChanged);
             txtGraphicsSettings.DataBindings.Add("Text", AllData.Instance.individuationInfo, "GraphicsSettings", true, DataSourceUpdateMode.OnPropertyChanged);
         }
 

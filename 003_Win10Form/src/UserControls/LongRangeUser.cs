@@ -11,8 +11,8 @@ namespace Win10Form.UserControls
         public LongRangeUser()
         {
             InitializeComponent();
-            sbtnYuanchengZhuomianEnable.DataBindings.Add("IsSelect", AllData.Instance.individuationInfo, "YuanchengZhuomianEnable");
-            sbtnYuanchengZhuomianShenfen.DataBindings.Add("IsSelect", AllData.Instance.individuationInfo, "YuanchengZhuomianShenfen");
+            sbtnYuanchengZhuomianEnable.DataBindings.Add("IsSelect", AllData.Instance.individuationInfo, "YuanchengZhuomianEnable", false, DataSourceUpdateMode.OnPropertyChanged);
+            sbtnYuanchengZhuomianShenfen.DataBindings.Add("IsSelect", AllData.Instance.individuationInfo, "YuanchengZhuomianShenfen", false, DataSourceUpdateMode.OnPropertyChanged);
         }
     }
 }

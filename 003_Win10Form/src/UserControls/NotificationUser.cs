@@ -12,18 +12,18 @@ namespace Win10Form.UserControls
         public NotificationUser()
         {
             InitializeComponent();
-            sbtnHuoquTongzhiEnable.DataBindings.Add("IsSelect", AllData.Instance.individuationInfo, "HuoquTongzhiEnable");
-            sbtnSuoPingTongzhiEnable.DataBindings.Add("IsSelect", AllData.Instance.individuationInfo, "SuoPingTongzhiEnable");
-            sbtnSuoPingVolPTongzhiEnable.DataBindings.Add("IsSelect", AllData.Instance.individuationInfo, "SuoPingVolPTongzhiEnable");
-            sbtnShengYinTongzhiEnable.DataBindings.Add("IsSelect", AllData.Instance.individuationInfo, "ShengYinTongzhiEnable");
-            sbtnTiYanTongzhiEnable.DataBindings.Add("IsSelect", AllData.Instance.individuationInfo, "TiYanTongzhiEnable");
-            sbtnJianYiTongzhiEnable.DataBindings.Add("IsSelect", AllData.Instance.individuationInfo, "JianYiTongzhiEnable");
-            sbtnTiShiTongzhiEnable.DataBindings.Add("IsSelect", AllData.Instance.individuationInfo, "TiShiTongzhiEnable");
-            sbtnHuoquShezhiTongzhiEnable.DataBindings.Add("IsSelect", AllData.Instance.individuationInfo, "HuoquShezhiTongzhiEnable");
-            sbtnShezhiTongzhiHengfu.DataBindings.Add("IsSelect", AllData.Instance.individuationInfo, "ShezhiTongzhiHengfu");
-            sbtnShezhiTongzhiCaozuozhongxin.DataBindings.Add("IsSelect", AllData.Instance.individuationInfo, "ShezhiTongzhiCaozuozhongxin");
-            sbtnShezhiTongzhiSuoping.DataBindings.Add("IsSelect", AllData.Instance.individuationInfo, "ShezhiTongzhiSuoping");
-            sbtnShezhiTongzhiBofangshengyin.DataBindings.Add("IsSelect", AllData.Instance.individuationInfo, "ShezhiTongzhiBofangshengyin");
+            sbtnHuoquTongzhiEnable.DataBindings.Add("IsSelect", AllData.Instance.individuationInfo, "HuoquTongzhiEnable", false, DataSourceUpdateMode.OnPropertyChanged);
+            sbtnSuoPingTongzhiEnable.DataBindings.Add("IsSelect", AllData.Instance.individuationInfo, "SuoPingTongzhiEnable", false, DataSourceUpdateMode.OnPropertyChanged);
+            sbtnSuoPingVolPTongzhiEnable.DataBindings.Add("IsSelect", AllData.Instance.individuationInfo, "SuoPingVolPTongzhiEnable", false, DataSourceUpdateMode.OnPropertyChanged);
+            sbtnShengYinTongzhiEnable.DataBindings.Add("IsSelect", AllData.Instance.individuationInfo, "ShengYinTongzhiEnable", false, DataSourceUpdateMode.OnPropertyChanged);
+            sbtnTiYanTongzhiEnable.DataBindings.Add("IsSelect", AllData.Instance.individuationInfo, "TiYanTongzhiEnable", false, DataSourceUpdateMode.OnPropertyChanged);
+            sbtnJianYiTongzhiEnable.DataBindings.Add("IsSelect", AllData.Instance.individuationInfo, "JianYiTongzhiEnable", false, DataSourceUpdateMode.OnPropertyChanged);
+            sbtnTiShiTongzhiEnable.DataBindings.Add("IsSelect", AllData.Instance.individuationInfo, "TiShiTongzhiEnable", false, DataSourceUpdateMode.OnPropertyChanged);
+            sbtnHuoquShezhiTongzhiEnable.DataBindings.Add("IsSelect", AllData.Instance.individuationInfo, "HuoquShezhiTongzhiEnable", false, DataSourceUpdateMode.OnPropertyChanged);
+            sbtnShezhiTongzhiHengfu.DataBindings.Add("IsSelect", AllData.Instance.individuationInfo, "ShezhiTongzhiHengfu", false, DataSourceUpdateMode.OnPropertyChanged);
+            sbtnShezhiTongzhiCaozuozhongxin.DataBindings.Add("IsSelect", AllData.Instance.individuationInfo, "ShezhiTongzhiCaozuozhongxin", false, DataSourceUpdateMode.OnPropertyChanged);
+            sbtnShezhiTongzhiSuoping.DataBindings.Add("IsSelect", AllData.Instance.individuationInfo, "ShezhiTongzhiSuoping", false, DataSourceUpdateMode.OnPropertyChanged);
+            sbtnShezhiTongzhiBofangshengyin.DataBindings.Add("IsSelect", AllData.Instance.individuationInfo, "ShezhiTongzhiBofangshengyin", false, DataSourceUpdateMode.OnPropertyChanged);
             txtShezhiTongzhiTongzhishu.DataBindings.Add("Text", AllData.Instance.individuationInfo, "ShezhiTongzhiTongzhishu", true, DataSourceUpdateMode.OnPropertyChanged);
             txtShezhiTongzhiYouxianji.DataBindings.Add("Text", AllData.Instance.individuationInfo, "ShezhiTongzhiYouxianji", true, DataSourceUpdateMode.OnPropertyChanged);
         }

@@ -11,7 +11,7 @@ namespace Win10Form.UserControls
         public ShareUser()
         {
             InitializeComponent();
-            sbtnGongxiangKuashebei.DataBindings.Add("IsSelect", AllData.Instance.individuationInfo, "GongxiangKuashebei");
+            sbtnGongxiangKuashebei.DataBindings.Add("IsSelect", AllData.Instance.individuationInfo, "GongxiangKuashebei", false, DataSourceUpdateMode.OnPropertyChanged);
             txtGongxiangXiangmu.DataBindings.Add("Text", AllData.Instance.individuationInfo, "GongxiangXiangmu", true, DataSourceUpdateMode.OnPropertyChanged);
         }
     }

@@ -11,8 +11,8 @@ namespace Win10Form.UserControls
         public ShearUser()
         {
             InitializeComponent();
-            sbtnJiantiebanLishijilu.DataBindings.Add("IsSelect", AllData.Instance.individuationInfo, "JiantiebanLishijilu");
-            sbtnJiantiebanQingchu.DataBindings.Add("IsSelect", AllData.Instance.individuationInfo, "JiantiebanQingchu");
+            sbtnJiantiebanLishijilu.DataBindings.Add("IsSelect", AllData.Instance.individuationInfo, "JiantiebanLishijilu", false, DataSourceUpdateMode.OnPropertyChanged);
+            sbtnJiantiebanQingchu.DataBindings.Add("IsSelect", AllData.Instance.individuationInfo, "JiantiebanQingchu", false, DataSourceUpdateMode.OnPropertyChanged);
         }
     }
 }

@@ -12,7 +12,7 @@ namespace Win10Form.UserControls
         public StorageUser()
         {
             InitializeComponent();
-            sbtnCunchuGanzhiEnable.DataBindings.Add("IsSelect", AllData.Instance.individuationInfo, "CunchuGanzhiEnable");
+            sbtnCunchuGanzhiEnable.DataBindings.Add("IsSelect", AllData.Instance.individuationInfo, "CunchuGanzhiEnable", false, DataSourceUpdateMode.OnPropertyChanged);
         }
 
         private void lblcCunchuPeizhi_Click(object sender, EventArgs e)

@@ -11,11 +11,11 @@ namespace Win10Form.UserControls
         public TaskUser()
         {
             InitializeComponent();
-            sbtnDuorenwuTiekaochuangkouEnable.DataBindings.Add("IsSelect", AllData.Instance.individuationInfo, "DuorenwuTiekaochuangkouEnable");
-            sbtnDuorenwuTiekaochuangkouTianman.DataBindings.Add("IsSelect", AllData.Instance.individuationInfo, "DuorenwuTiekaochuangkouTianman");
-            sbtnDuorenwuTiekaochuangkouDuiqi.DataBindings.Add("IsSelect", AllData.Instance.individuationInfo, "DuorenwuTiekaochuangkouDuiqi");
-            sbtnDuorenwuTiekaochuangkouTiaozheng.DataBindings.Add("IsSelect", AllData.Instance.individuationInfo, "DuorenwuTiekaochuangkouTiaozheng");
-            sbtnDuorenwuShijianxian.DataBindings.Add("IsSelect", AllData.Instance.individuationInfo, "DuorenwuShijianxian");
+            sbtnDuorenwuTiekaochuangkouEnable.DataBindings.Add("IsSelect", AllData.Instance.individuationInfo, "DuorenwuTiekaochuangkouEnable", false, DataSourceUpdateMode.OnPropertyChanged);
+            sbtnDuorenwuTiekaochuangkouTianman.DataBindings.Add("IsSelect", AllData.Instance.individuationInfo, "DuorenwuTiekaochuangkouTianman", false, DataSourceUpdateMode.OnPropertyChanged);
+            sbtnDuorenwuTiekaochuangkouDuiqi.DataBindings.Add("IsSelect", AllData.Instance.individuationInfo, "DuorenwuTiekaochuangkouDuiqi", false, DataSourceUpdateMode.OnPropertyChanged);
+            sbtnDuorenwuTiekaochuangkouTiaozheng.DataBindings.Add("IsSelect", AllData.Instance.individuationInfo, "DuorenwuTiekaochuangkouTiaozheng", false, DataSourceUpdateMode.OnPropertyChanged);
+            sbtnDuorenwuShijianxian.DataBindings.Add("IsSelect", AllData.Instance.individuationInfo, "DuorenwuShijianxian", false, DataSourceUpdateMode.OnPropertyChanged);
             txtDuorenwuAltTabShow.DataBindings.Add("Text", AllData.Instance.individuationInfo, "DuorenwuAltTabShow", true, DataSourceUpdateMode.OnPropertyChanged);
             txtDuorenwuXuniRenwulan.DataBindings.Add("Text", AllData.Instance.individuationInfo, "DuorenwuXuniRenwulan", true, DataSourceUpdateMode.OnPropertyChanged);
             txtDuorenwuXuniAltTabShow.DataBindings.Add("Text", AllData.Instance.individuationInfo, "DuorenwuXuniAltTabShow", true, DataSourceUpdateMode.OnPropertyChanged);

@@ -13,8 +13,8 @@ namespace Win10Form.UserControls
             InitializeComponent();
             txtZhuYinliang.DataBindings.Add("Text", AllData.Instance.individuationInfo, "ZhuYinliang", true, DataSourceUpdateMode.OnPropertyChanged);
             txtXitongYinliang.DataBindings.Add("Text", AllData.Instance.individuationInfo, "XitongYinliang", true, DataSourceUpdateMode.OnPropertyChanged);
-            sbtnShuchuYangshengqiEnable.DataBindings.Add("IsSelect", AllData.Instance.individuationInfo, "ShuchuYangshengqiEnable");
-            sbtnShuruEnable.DataBindings.Add("IsSelect", AllData.Instance.individuationInfo, "ShuruEnable");
+            sbtnShuchuYangshengqiEnable.DataBindings.Add("IsSelect", AllData.Instance.individuationInfo, "ShuchuYangshengqiEnable", false, DataSourceUpdateMode.OnPropertyChanged);
+            sbtnShuruEnable.DataBindings.Add("IsSelect", AllData.Instance.individuationInfo, "ShuruEnable", false, DataSourceUpdateMode.OnPropertyChanged);
         }
     }
 }
