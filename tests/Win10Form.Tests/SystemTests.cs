@@ -17,7 +17,7 @@ namespace Win10Form.Tests
     /// The System category (issue 7), driven as the program joins it: FrmHome's 系统 tile lays
     /// FrmHomeDetails_System over the host, whose left menu shows the pages.
     /// </summary>
-    [Collection("AllData")]
+    [Collection("Win10Form data file")]
     public class SystemTests : IDisposable
     {
         private readonly string file = Path.GetTempFileName();
