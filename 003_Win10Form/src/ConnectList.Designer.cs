@@ -19,12 +19,17 @@ namespace Win10Form
         {
             System.Windows.Forms.ListViewItem listViewItem1 = new System.Windows.Forms.ListViewItem("以太网");
             System.Windows.Forms.ListViewItem listViewItem2 = new System.Windows.Forms.ListViewItem("WLAN");
+            this.components = new System.ComponentModel.Container();
             this.lvConnect = new System.Windows.Forms.ListView();
+            this.contextMenuStrip1 = new System.Windows.Forms.ContextMenuStrip(this.components);
+            this.tsmiProperty = new System.Windows.Forms.ToolStripMenuItem();
+            this.contextMenuStrip1.SuspendLayout();
             this.SuspendLayout();
             // 
             // lvConnect
             // 
             this.lvConnect.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.lvConnect.ContextMenuStrip = this.contextMenuStrip1;
             this.lvConnect.Dock = System.Windows.Forms.DockStyle.Fill;
             this.lvConnect.Font = new System.Drawing.Font("微软雅黑", 9F);
             this.lvConnect.HideSelection = false;
@@ -38,6 +43,18 @@ namespace Win10Form
             this.lvConnect.TabIndex = 0;
             this.lvConnect.UseCompatibleStateImageBehavior = false;
             // 
+            // contextMenuStrip1
+            // 
+            this.contextMenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.tsmiProperty});
+            this.contextMenuStrip1.Name = "contextMenuStrip1";
+            // 
+            // tsmiProperty
+            // 
+            this.tsmiProperty.Name = "tsmiProperty";
+            this.tsmiProperty.Text = "属性(R)";
+            this.tsmiProperty.Click += new System.EventHandler(this.tsmiProperty_Click);
+            // 
             // ConnectList
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
@@ -48,6 +65,7 @@ namespace Win10Form
             this.Name = "ConnectList";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "网络连接";
+            this.contextMenuStrip1.ResumeLayout(false);
             this.ResumeLayout(false);
 
         }
@@ -55,5 +73,7 @@ namespace Win10Form
         #endregion
 
         private System.Windows.Forms.ListView lvConnect;
+        private System.Windows.Forms.ContextMenuStrip contextMenuStrip1;
+        private System.Windows.Forms.ToolStripMenuItem tsmiProperty;
     }
 }

@@ -1,5 +1,7 @@
+using System;
 using System.Windows.Forms;
 using Win10Form.Model;
+using Win10Form.NetWork;
 
 namespace Win10Form
 {
@@ -18,6 +20,16 @@ namespace Win10Form
                 lvConnect.Items.Add(info.DialConnName);
             if (!string.IsNullOrEmpty(info.ConnectName))
                 lvConnect.Items.Add(info.ConnectName);
+        }
+
+        private void tsmiProperty_Click(object sender, EventArgs e)
+        {
+            if (lvConnect.SelectedItems.Count == 0)
+                return;
+            using (FrmAdapterProperty frm = new FrmAdapterProperty(lvConnect.SelectedItems[0].Text))
+            {
+                frm.ShowDialog(this);
+            }
         }
     }
 }

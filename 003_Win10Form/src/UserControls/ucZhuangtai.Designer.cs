@@ -19,6 +19,7 @@ namespace Win10Form.UserControls
         {
             this.label1 = new System.Windows.Forms.Label();
             this.labelC1 = new Win10Form.Controls.LabelC();
+            this.labelC2 = new Win10Form.Controls.LabelC();
             this.SuspendLayout();
             // 
             // label1
@@ -43,6 +44,18 @@ namespace Win10Form.UserControls
             this.labelC1.Text = "更改适配器选项";
             this.labelC1.Click += new System.EventHandler(this.labelC1_Click);
             // 
+            // labelC2
+            // 
+            this.labelC2.AutoSize = true;
+            this.labelC2.Font = new System.Drawing.Font("微软雅黑", 10F);
+            this.labelC2.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(120)))), ((int)(((byte)(215)))));
+            this.labelC2.Location = new System.Drawing.Point(15, 95);
+            this.labelC2.Name = "labelC2";
+            this.labelC2.Size = new System.Drawing.Size(93, 20);
+            this.labelC2.TabIndex = 2;
+            this.labelC2.Text = "Internet 选项";
+            this.labelC2.Click += new System.EventHandler(this.labelC2_Click);
+            // 
             // ucZhuangtai
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
@@ -51,6 +64,7 @@ namespace Win10Form.UserControls
             this.BackColor = System.Drawing.Color.White;
             this.Controls.Add(this.label1);
             this.Controls.Add(this.labelC1);
+            this.Controls.Add(this.labelC2);
             this.Name = "ucZhuangtai";
             this.Size = new System.Drawing.Size(877, 716);
             this.ResumeLayout(false);
@@ -62,5 +76,6 @@ namespace Win10Form.UserControls
 
         private System.Windows.Forms.Label label1;
         private Win10Form.Controls.LabelC labelC1;
+        private Win10Form.Controls.LabelC labelC2;
     }
 }

@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using Win10Form.NetWork;
 
 namespace Win10Form.UserControls
 {
@@ -25,6 +26,15 @@ namespace Win10Form.UserControls
                 ConnectList connectList = new ConnectList();
                 connectList.Show();
             }
+        }
+
+        private void labelC2_Click(object sender, EventArgs e)
+        {
+            Form frm = Application.OpenForms["FrmInternetOptions"];
+            if (frm != null)
+                frm.Activate();
+            else
+                new FrmInternetOptions().Show();
         }
     }
 }
