@@ -109,9 +109,10 @@ namespace EdgeSet.StartHomeNTP
             // Every add or edit writes the shared settings at once, so nothing waits for the
             // dialog to close.
             EdgeSetting.Instance.Save();
-            // Sets the result used by the FrmDetails base, not Form.DialogResult, so this line
-            // alone does not close the window.
+            // Sets the result used by the FrmDetails base, not Form.DialogResult, so the window
+            // is closed here.
             this.DialogResult = DialogResult.OK;
+            this.Close();
         }
 
         private void FrmAddUrl_RightButtonClick(object sender, EventArgs e)

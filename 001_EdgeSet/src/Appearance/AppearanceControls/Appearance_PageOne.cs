@@ -21,6 +21,7 @@ namespace EdgeSet.Appearance.AppearanceControls
                 // value is unchanged.
                 SetOverallAppearance();
                 PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("OverallAppearance")); 
+                OverallAppearanceChanged?.Invoke(this, EventArgs.Empty);
             }
         }
         /// <summary>
@@ -50,6 +51,7 @@ namespace EdgeSet.Appearance.AppearanceControls
                 theme = value;
                 SetTheme();
                 PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("Theme")); 
+                ThemeChanged?.Invoke(this, EventArgs.Empty);
             }
         }
         /// <summary>
@@ -70,6 +72,8 @@ namespace EdgeSet.Appearance.AppearanceControls
         }
 
         public event PropertyChangedEventHandler PropertyChanged;
+        public event EventHandler OverallAppearanceChanged;
+        public event EventHandler ThemeChanged;
 
         public Appearance_PageOne()
         {
@@ -167,6 +171,8 @@ namespace EdgeSet.Appearance.AppearanceControls
             // stored ZoomLevel string such as "100%". OnPropertyChanged writes each pick straight
             // into the shared AppearanceSettings.
             edgeCombobox1.DataBindings.Add(new Binding("SelectedItem", EdgeSetting.Instance.AppearanceSettings, "ZoomLevel", false, DataSourceUpdateMode.OnPropertyChanged));
+            DataBindings.Add(new Binding("OverallAppearance", EdgeSetting.Instance.AppearanceSettings, "OverallAppearance", false, DataSourceUpdateMode.OnPropertyChanged));
+            DataBindings.Add(new Binding("Theme", EdgeSetting.Instance.AppearanceSettings, "Theme", false, DataSourceUpdateMode.OnPropertyChanged));
 
         }
     }
