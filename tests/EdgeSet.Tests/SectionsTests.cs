@@ -83,9 +83,10 @@ namespace EdgeSet.Tests
             }
         }
 
-        /// <summary>Fills and clicks the FrmAddUrl that the click opens; an empty URL leaves it open, and it is then cancelled.</summary>
+        /// <summary>Fills the FrmAddUrl that the click opens and clicks its left button; one left open is then ended.</summary>
         static void InDialog(Button opener, string url)
         {
+            bool? leftOpen = null;
             var timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
@@ -94,15 +95,14 @@ namespace EdgeSet.Tests
                 timer.Stop();
                 Find<TextBox>(dialog, "textBox1").Text = url;
                 Find<Button>(dialog, "btnLeft").PerformClick();
-                if (url == "")
-                {
-                    Assert.True(dialog.Visible);
-                    Find<Button>(dialog, "btnRight").PerformClick();
-                }
+                leftOpen = dialog.Visible;
+                if (dialog.Visible)
+                    ((Form)dialog).DialogResult = DialogResult.Cancel;
             };
             timer.Start();
             opener.PerformClick();
             timer.Dispose();
+            Assert.Equal(url == "", leftOpen);
         }
 
         [Fact]
