@@ -30,7 +30,7 @@ namespace Win10Form
         }
 
         /// <summary>
-        /// The entry is matched by its whole Title; an entry without a page leaves PnlRq empty.
+        /// The entry is matched by its whole Title.
         /// </summary>
         private void ImageText2_Click(object sender, EventArgs e)
         {
@@ -40,9 +40,21 @@ namespace Win10Form
                 imageText.Focus();
                 this.PnlRq.Controls.Clear();
                 this.LblTitle.Text = imageText.Title;
-                if (imageText.Title == "语言")
+                if (imageText.Title == "日期和时间")
+                {
+                    this.PnlRq.Controls.Add(new ucRiqishijian { Dock = DockStyle.Fill });
+                }
+                else if (imageText.Title == "区域")
+                {
+                    this.PnlRq.Controls.Add(new ucQuyu { Dock = DockStyle.Fill });
+                }
+                else if (imageText.Title == "语言")
                 {
                     this.PnlRq.Controls.Add(new ucYuyan { Dock = DockStyle.Fill });
+                }
+                else if (imageText.Title == "语音")
+                {
+                    this.PnlRq.Controls.Add(new ucYuyin { Dock = DockStyle.Fill });
                 }
             }
         }
