@@ -106,8 +106,6 @@ namespace Win10Form.BasicsForm
             // 
             // FrmDetails
             // 
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.White;
             this.ClientSize = new System.Drawing.Size(1360, 768);
             this.Controls.Add(this.label3);

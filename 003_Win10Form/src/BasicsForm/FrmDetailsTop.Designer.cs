@@ -67,8 +67,6 @@ namespace Win10Form.BasicsForm
             // 
             // FrmDetailsTop
             // 
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.White;
             this.ClientSize = new System.Drawing.Size(1090, 761);
             this.Controls.Add(this.lblTs);
