@@ -12,6 +12,7 @@ using Xunit;
 
 namespace Win10Form.Tests
 {
+    [Collection("Win10Form data file")]
     public class StartTests : IDisposable
     {
         private readonly string path = Path.Combine(Path.GetTempPath(), "Win10Form" + Guid.NewGuid().ToString("N"));
