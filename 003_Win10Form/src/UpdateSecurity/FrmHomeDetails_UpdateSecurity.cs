@@ -138,10 +138,10 @@ namespace Win10Form.UpdateSecurity
 
         private void FrmHomeDetails_UpdateSecurity_Load(object sender, EventArgs e)
         {
+            FileReadHelp.ReadTxtContent(Program.filePath, DataType.更新和安全);
             // Opens the first section as if it had been clicked. Passing null for e is allowed
             // because the handler never reads it.
             ImageText2_Click(imageText2, null);
-            FileReadHelp.ReadTxtContent(Program.filePath, DataType.更新和安全);
         }
 
         private void It_Homepage_Click(object sender, EventArgs e)
