@@ -28,21 +28,21 @@ namespace Win10Form.UpdateSecurity.SecurityUserControls
         /// </summary>
         private void InitializeComponent()
         {
-            this.lblTitle = new System.Windows.Forms.Label();
+            this.lblHeading = new System.Windows.Forms.Label();
             this.label1 = new System.Windows.Forms.Label();
             this.sbtnDomainNetwork = new Win10Form.Controls.SwitchButton();
             this.label2 = new System.Windows.Forms.Label();
             this.sbtnDomain_stop = new Win10Form.Controls.SwitchButton();
             this.SuspendLayout();
             // 
-            // lblTitle
+            // lblHeading
             // 
-            this.lblTitle.AutoSize = true;
-            this.lblTitle.Font = new System.Drawing.Font("微软雅黑", 14F);
-            this.lblTitle.Location = new System.Drawing.Point(14, 12);
-            this.lblTitle.Name = "lblTitle";
-            this.lblTitle.TabIndex = 1;
-            this.lblTitle.Text = "域网络";
+            this.lblHeading.AutoSize = true;
+            this.lblHeading.Font = new System.Drawing.Font("微软雅黑", 14F);
+            this.lblHeading.Location = new System.Drawing.Point(14, 12);
+            this.lblHeading.Name = "lblHeading";
+            this.lblHeading.TabIndex = 1;
+            this.lblHeading.Text = "域网络";
             // 
             // label1
             // 
@@ -81,7 +81,7 @@ namespace Win10Form.UpdateSecurity.SecurityUserControls
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.AutoScroll = true;
-            this.Controls.Add(this.lblTitle);
+            this.Controls.Add(this.lblHeading);
             this.Controls.Add(this.label1);
             this.Controls.Add(this.sbtnDomainNetwork);
             this.Controls.Add(this.label2);
@@ -95,7 +95,7 @@ namespace Win10Form.UpdateSecurity.SecurityUserControls
 
         #endregion
 
-        private System.Windows.Forms.Label lblTitle;
+        private System.Windows.Forms.Label lblHeading;
         private System.Windows.Forms.Label label1;
         private Win10Form.Controls.SwitchButton sbtnDomainNetwork;
         private System.Windows.Forms.Label label2;

@@ -28,24 +28,24 @@ namespace Win10Form.UpdateSecurity.SecurityUserControls
         /// </summary>
         private void InitializeComponent()
         {
-            this.lblTitle = new System.Windows.Forms.Label();
+            this.lblHeading = new System.Windows.Forms.Label();
             this.SuspendLayout();
             // 
-            // lblTitle
+            // lblHeading
             // 
-            this.lblTitle.AutoSize = true;
-            this.lblTitle.Font = new System.Drawing.Font("微软雅黑", 14F);
-            this.lblTitle.Location = new System.Drawing.Point(14, 12);
-            this.lblTitle.Name = "lblTitle";
-            this.lblTitle.TabIndex = 1;
-            this.lblTitle.Text = "设备性能和运行状况";
+            this.lblHeading.AutoSize = true;
+            this.lblHeading.Font = new System.Drawing.Font("微软雅黑", 14F);
+            this.lblHeading.Location = new System.Drawing.Point(14, 12);
+            this.lblHeading.Name = "lblHeading";
+            this.lblHeading.TabIndex = 1;
+            this.lblHeading.Text = "设备性能和运行状况";
             // 
             // EquipmentPerUser
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.AutoScroll = true;
-            this.Controls.Add(this.lblTitle);
+            this.Controls.Add(this.lblHeading);
             this.Name = "EquipmentPerUser";
             this.Size = new System.Drawing.Size(877, 716);
             this.ResumeLayout(false);
@@ -55,6 +55,6 @@ namespace Win10Form.UpdateSecurity.SecurityUserControls
 
         #endregion
 
-        private System.Windows.Forms.Label lblTitle;
+        private System.Windows.Forms.Label lblHeading;
     }
 }

@@ -28,7 +28,7 @@ namespace Win10Form.UpdateSecurity.SecurityUserControls
         /// </summary>
         private void InitializeComponent()
         {
-            this.lblTitle = new System.Windows.Forms.Label();
+            this.lblHeading = new System.Windows.Forms.Label();
             this.label1 = new System.Windows.Forms.Label();
             this.txtFile_ExcludeItems = new Win10Form.Controls.TextBox_Win10();
             this.label2 = new System.Windows.Forms.Label();
@@ -39,14 +39,14 @@ namespace Win10Form.UpdateSecurity.SecurityUserControls
             this.txtProcess_ExcludeItems = new Win10Form.Controls.TextBox_Win10();
             this.SuspendLayout();
             // 
-            // lblTitle
+            // lblHeading
             // 
-            this.lblTitle.AutoSize = true;
-            this.lblTitle.Font = new System.Drawing.Font("微软雅黑", 14F);
-            this.lblTitle.Location = new System.Drawing.Point(14, 12);
-            this.lblTitle.Name = "lblTitle";
-            this.lblTitle.TabIndex = 1;
-            this.lblTitle.Text = "排除项";
+            this.lblHeading.AutoSize = true;
+            this.lblHeading.Font = new System.Drawing.Font("微软雅黑", 14F);
+            this.lblHeading.Location = new System.Drawing.Point(14, 12);
+            this.lblHeading.Name = "lblHeading";
+            this.lblHeading.TabIndex = 1;
+            this.lblHeading.Text = "排除项";
             // 
             // label1
             // 
@@ -129,7 +129,7 @@ namespace Win10Form.UpdateSecurity.SecurityUserControls
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.AutoScroll = true;
-            this.Controls.Add(this.lblTitle);
+            this.Controls.Add(this.lblHeading);
             this.Controls.Add(this.label1);
             this.Controls.Add(this.txtFile_ExcludeItems);
             this.Controls.Add(this.label2);
@@ -147,7 +147,7 @@ namespace Win10Form.UpdateSecurity.SecurityUserControls
 
         #endregion
 
-        private System.Windows.Forms.Label lblTitle;
+        private System.Windows.Forms.Label lblHeading;
         private System.Windows.Forms.Label label1;
         private Win10Form.Controls.TextBox_Win10 txtFile_ExcludeItems;
         private System.Windows.Forms.Label label2;

@@ -28,7 +28,7 @@ namespace Win10Form.UpdateSecurity.UserControls
         /// </summary>
         private void InitializeComponent()
         {
-            this.lblTitle = new System.Windows.Forms.Label();
+            this.lblHeading = new System.Windows.Forms.Label();
             this.label1 = new System.Windows.Forms.Label();
             this.sbtnAnySource = new Win10Form.Controls.SwitchButton();
             this.label2 = new System.Windows.Forms.Label();
@@ -41,14 +41,14 @@ namespace Win10Form.UpdateSecurity.UserControls
             this.sbtnPowerShell = new Win10Form.Controls.SwitchButton();
             this.SuspendLayout();
             // 
-            // lblTitle
+            // lblHeading
             // 
-            this.lblTitle.AutoSize = true;
-            this.lblTitle.Font = new System.Drawing.Font("微软雅黑", 14F);
-            this.lblTitle.Location = new System.Drawing.Point(14, 12);
-            this.lblTitle.Name = "lblTitle";
-            this.lblTitle.TabIndex = 1;
-            this.lblTitle.Text = "开发者选项";
+            this.lblHeading.AutoSize = true;
+            this.lblHeading.Font = new System.Drawing.Font("微软雅黑", 14F);
+            this.lblHeading.Location = new System.Drawing.Point(14, 12);
+            this.lblHeading.Name = "lblHeading";
+            this.lblHeading.TabIndex = 1;
+            this.lblHeading.Text = "开发者选项";
             // 
             // label1
             // 
@@ -135,7 +135,7 @@ namespace Win10Form.UpdateSecurity.UserControls
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.AutoScroll = true;
-            this.Controls.Add(this.lblTitle);
+            this.Controls.Add(this.lblHeading);
             this.Controls.Add(this.label1);
             this.Controls.Add(this.sbtnAnySource);
             this.Controls.Add(this.label2);
@@ -155,7 +155,7 @@ namespace Win10Form.UpdateSecurity.UserControls
 
         #endregion
 
-        private System.Windows.Forms.Label lblTitle;
+        private System.Windows.Forms.Label lblHeading;
         private System.Windows.Forms.Label label1;
         private Win10Form.Controls.SwitchButton sbtnAnySource;
         private System.Windows.Forms.Label label2;

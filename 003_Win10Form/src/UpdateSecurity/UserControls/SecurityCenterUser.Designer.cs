@@ -28,7 +28,7 @@ namespace Win10Form.UpdateSecurity.UserControls
         /// </summary>
         private void InitializeComponent()
         {
-            this.lblTitle = new System.Windows.Forms.Label();
+            this.lblHeading = new System.Windows.Forms.Label();
             this.labelC1 = new Win10Form.Controls.LabelC();
             this.labelC2 = new Win10Form.Controls.LabelC();
             this.labelC3 = new Win10Form.Controls.LabelC();
@@ -39,14 +39,14 @@ namespace Win10Form.UpdateSecurity.UserControls
             this.labelC8 = new Win10Form.Controls.LabelC();
             this.SuspendLayout();
             // 
-            // lblTitle
+            // lblHeading
             // 
-            this.lblTitle.AutoSize = true;
-            this.lblTitle.Font = new System.Drawing.Font("微软雅黑", 14F);
-            this.lblTitle.Location = new System.Drawing.Point(14, 12);
-            this.lblTitle.Name = "lblTitle";
-            this.lblTitle.TabIndex = 1;
-            this.lblTitle.Text = "Windows安全中心";
+            this.lblHeading.AutoSize = true;
+            this.lblHeading.Font = new System.Drawing.Font("微软雅黑", 14F);
+            this.lblHeading.Location = new System.Drawing.Point(14, 12);
+            this.lblHeading.Name = "lblHeading";
+            this.lblHeading.TabIndex = 1;
+            this.lblHeading.Text = "Windows安全中心";
             // 
             // labelC1
             // 
@@ -149,7 +149,7 @@ namespace Win10Form.UpdateSecurity.UserControls
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.AutoScroll = true;
-            this.Controls.Add(this.lblTitle);
+            this.Controls.Add(this.lblHeading);
             this.Controls.Add(this.labelC1);
             this.Controls.Add(this.labelC2);
             this.Controls.Add(this.labelC3);
@@ -167,7 +167,7 @@ namespace Win10Form.UpdateSecurity.UserControls
 
         #endregion
 
-        private System.Windows.Forms.Label lblTitle;
+        private System.Windows.Forms.Label lblHeading;
         private Win10Form.Controls.LabelC labelC1;
         private Win10Form.Controls.LabelC labelC2;
         private Win10Form.Controls.LabelC labelC3;
