@@ -325,6 +325,10 @@ namespace Win10Form
             this.Pnl_caozuo.Size = new System.Drawing.Size(122, 421);
             this.Pnl_caozuo.TabIndex = 116;
             // 
+            // label1
+            // 
+            this.label1.Text = "选择哪些图标显示在任务栏上";
+            // 
             // FrmDisplayIcon
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
