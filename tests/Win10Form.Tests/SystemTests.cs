@@ -156,6 +156,7 @@ namespace Win10Form.Tests
             Click(Get<SwitchButton>(yejian, "switchButton1"));
             Click(Get<Label>(yejian, "label2")); // back: its default-mode binding writes on validation
             Assert.Equal("1", Saved("yeJianEnable"));
+            Assert.True(Get<SwitchButton>(display, "sbtnYeJianEnable").IsSelect);
             Click(Get<LabelC>(display, "lblcWindowsHDColor"));
             Assert.True(host.Controls.OfType<FrmWindowsHDColor>().Single().Visible);
 

@@ -33,6 +33,13 @@ namespace Win10Form.UserControls
             frm.Dock = DockStyle.Fill;
             page.Parent.Parent.Parent.Controls.Add(frm);
             frm.BringToFront();
+            // Mono does not refresh a bound control when its value changes elsewhere, so the page
+            // reads its bindings again once the screen over it closes.
+            frm.FormClosed += (s, e) =>
+            {
+                foreach (Control c in page.Controls[0].Controls)
+                    foreach (Binding b in c.DataBindings) b.ReadValue();
+            };
             frm.Show();
         }
 
