@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using Win10Form.Model;
 
 namespace Win10Form
 {
@@ -11,13 +10,6 @@ namespace Win10Form
         public ConnectList()
         {
             InitializeComponent();
-            NetWorkInfo info = AllData.Instance.netWorkInfo;
-            if (!string.IsNullOrEmpty(info.PPPoEUserName))
-                lvConnect.Items.Add(info.PPPoEConnName);
-            if (!string.IsNullOrEmpty(info.DialUserName))
-                lvConnect.Items.Add(info.DialConnName);
-            if (!string.IsNullOrEmpty(info.ConnectName))
-                lvConnect.Items.Add(info.ConnectName);
         }
     }
 }

@@ -100,7 +100,10 @@ namespace Win10Form.Tests
             Find<Button>(Opened<SettingConnect>(), "btnInternet").PerformClick();
             Find<Button>(Opened<ConnectToInternet>(), "btnPPPoE").PerformClick();
             var pppoe = Opened<PPPoEConnect>();
+            Find<Button>(pppoe, "btnCancel").Focus();
+            Assert.Equal("[你的 ISP 给你的名称]", AllData.Instance.netWorkInfo.PPPoEUserName);
             Click(Find<PictureBox>(pppoe, "pictureBox14"));
+            Assert.False(Find<PanelConceal>(Entry(network, "拨号"), "Pc_kuandai").Visible);
             Find<Button>(Opened<ConnectToInternet>(), "btnPPPoE").PerformClick();
             pppoe = Opened<PPPoEConnect>();
             Find<TextBox>(pppoe, "rtxPPPoEUserName").Text = "adsl001";

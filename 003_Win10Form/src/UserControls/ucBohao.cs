@@ -16,9 +16,9 @@ namespace Win10Form.UserControls
 
         public void Lianjie()
         {
-            // A card is shown only when its user name is set. Both cards start hidden in the
-            // designer.
-            if (!string.IsNullOrEmpty(AllData.Instance.netWorkInfo.PPPoEUserName))
+            // A card is shown only when its user name is set (PPPoEConnect keeps a placeholder in
+            // it until one is typed). Both cards start hidden in the designer.
+            if (!string.IsNullOrEmpty(AllData.Instance.netWorkInfo.PPPoEUserName) && AllData.Instance.netWorkInfo.PPPoEUserName != "[你的 ISP 给你的名称]")
             {
                 this.Pc_kuandai.Title = AllData.Instance.netWorkInfo.PPPoEConnName;
                 this.Pc_kuandai.Visible = true;
