@@ -119,7 +119,12 @@ namespace Win10Form.Tests
                 Entry(center, "防火墙和网络保护");
                 Assert.IsType(network.Item2, Link(center, network.Item1));
             }
-            Assert.Equal(typeof(SecurityHomepageUser), Shown(SecurityCenter("打开Windows安全中心")).GetType());
+            center = SecurityCenter("打开Windows安全中心");
+            Assert.IsType<SecurityHomepageUser>(Shown(center));
+            var back = Find<ImageText>(center, "It_Homepage");
+            Assert.True(back.Visible);
+            Click(back);
+            Assert.IsType<FrmHomeDetails_UpdateSecurity>(main.Controls[0]);
         }
 
         [Fact]

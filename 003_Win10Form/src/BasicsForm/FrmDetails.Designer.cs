@@ -40,7 +40,6 @@ namespace Win10Form.BasicsForm
             // Pnl_Top
             // 
             this.Pnl_Top.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(230)))), ((int)(((byte)(230)))), ((int)(((byte)(230)))));
-            this.Pnl_Top.Controls.Add(this.It_Homepage);
             this.Pnl_Top.Location = new System.Drawing.Point(0, 0);
             this.Pnl_Top.Name = "Pnl_Top";
             this.Pnl_Top.Size = new System.Drawing.Size(320, 147);
@@ -110,6 +109,7 @@ namespace Win10Form.BasicsForm
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.White;
             this.ClientSize = new System.Drawing.Size(1360, 768);
+            this.Controls.Add(this.It_Homepage);
             this.Controls.Add(this.label3);
             this.Controls.Add(this.label2);
             this.Controls.Add(this.label1);
