@@ -29,7 +29,7 @@ namespace EdgeSet.Tests
         }
 
         /// <summary>Starts as Program.Main does: a new EdgeSetting loaded from the file, then the main window.</summary>
-        private static FrmMain Start()
+        internal static FrmMain Start()
         {
             typeof(EdgeSetting).GetField("_instance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
             EdgeSetting.Instance.Load();
@@ -38,18 +38,18 @@ namespace EdgeSet.Tests
             return form;
         }
 
-        private static ImageText[] Entries(Form form)
+        internal static ImageText[] Entries(Form form)
         {
             return form.Controls.Find("flowItems", true)[0].Controls.OfType<ImageText>().ToArray();
         }
 
-        private static T Find<T>(Control parent, string name) where T : Control
+        internal static T Find<T>(Control parent, string name) where T : Control
         {
             return (T)parent.Controls.Find(name, true).Single();
         }
 
         /// <summary>A mouse click on a control that has no PerformClick.</summary>
-        private static void Click(Control control)
+        internal static void Click(Control control)
         {
             typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { EventArgs.Empty });
         }

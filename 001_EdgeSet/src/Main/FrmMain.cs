@@ -1,7 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
+using EdgeSet.Appearance;
+using EdgeSet.DefaultBrowser;
 using EdgeSet.Privacy;
+using EdgeSet.StartHomeNTP;
 
 namespace EdgeSet.Main
 {
@@ -51,8 +54,7 @@ namespace EdgeSet.Main
         }
 
         /// <summary>
-        /// The panel of a section, or null for a section shown as its picture. The sections of the
-        /// next EdgeSet issue (appearance, startHomeNTP, defaultBrowser) are hooked in here.
+        /// The panel of a section, or null for a section shown as its picture.
         /// </summary>
         private UBasePanel CreatePanel(Item item)
         {
@@ -61,6 +63,15 @@ namespace EdgeSet.Main
             {
                 case ItemType.privacy:
                     panel = new UPrivacy(item.Title);
+                    break;
+                case ItemType.appearance:
+                    panel = new UAppearance(item.Title);
+                    break;
+                case ItemType.startHomeNTP:
+                    panel = new UStartHome(item.Title);
+                    break;
+                case ItemType.defaultBrowser:
+                    panel = new UDefaultBrowser(item.Title);
                     break;
                 default:
                     return null;
