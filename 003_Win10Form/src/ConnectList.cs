@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Win10Form.Model;
 using Win10Form.NetWork;
 
 namespace Win10Form
@@ -13,13 +12,6 @@ namespace Win10Form
         public ConnectList()
         {
             InitializeComponent();
-            NetWorkInfo info = AllData.Instance.netWorkInfo;
-            if (!string.IsNullOrEmpty(info.PPPoEUserName))
-                lvConnect.Items.Add(info.PPPoEConnName);
-            if (!string.IsNullOrEmpty(info.DialUserName))
-                lvConnect.Items.Add(info.DialConnName);
-            if (!string.IsNullOrEmpty(info.ConnectName))
-                lvConnect.Items.Add(info.ConnectName);
         }
 
         private void tsmiProperty_Click(object sender, EventArgs e)
