@@ -10,6 +10,7 @@ using Win10Form.Individuation;
 using Win10Form.Model;
 using Win10Form.UserControls;
 using Xunit;
+using static Win10Form.Tests.Ui;
 
 namespace Win10Form.Tests
 {
@@ -31,11 +32,6 @@ namespace Win10Form.Tests
             AllData.Instance.individuationInfo = new IndividuationInfo();
         }
 
-        private static T Find<T>(Control root, string name) where T : Control => (T)root.Controls.Find(name, true).Single();
-
-        private static void Click(Control c) =>
-            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { EventArgs.Empty });
-
         private static Form Open(Form frm)
         {
             frm.Show();
@@ -48,9 +44,6 @@ namespace Win10Form.Tests
             Find<FlowLayoutPanel>(category, "flowLayoutPanel2").Controls.OfType<ImageText>().First(i => i.Title.Contains(title)).PerformClick();
             return Find<Panel>(category, "PnlRq").Controls.Cast<Control>().Single();
         }
-
-        private static List<string> SavedLines() =>
-            CommonTools.Desrialize<List<string>>(CommonTools.GzipDecompressString(File.ReadAllText(Program.filePath)));
 
         [Fact]
         public void EachMenuEntryShowsItsPageAndThemeLinksSwitchTheEntry()

@@ -8,38 +8,14 @@ using SendEmails.Help;
 using Win10Form.Model;
 using Win10Form.NetWork;
 using Xunit;
+using static Win10Form.Tests.Ui;
 
 namespace Win10Form.Tests
 {
     /// <summary>Adapter, IPv4 and IPv6 properties, advanced TCP/IP settings and Internet Options, driven through their own forms.</summary>
     [Collection("Win10Form data file")]
-    public class IPv4Tests : IDisposable
+    public class IPv4Tests : CategoryTest
     {
-        private readonly FrmParent parent;
-
-        public IPv4Tests()
-        {
-            Program.filePath = Path.GetTempFileName();
-            File.Delete(Program.filePath);
-            parent = new FrmParent();
-            parent.Show();
-        }
-
-        public void Dispose()
-        {
-            foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f != parent).ToList()) f.Dispose();
-            parent.Dispose();
-            File.Delete(Program.filePath);
-        }
-
-        private static T Find<T>(Control root, string name) where T : Control => (T)root.Controls.Find(name, true).Single();
-
-        private static void Click(Control c) =>
-            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { EventArgs.Empty });
-
-        private static List<string> SavedLines() =>
-            CommonTools.Desrialize<List<string>>(CommonTools.GzipDecompressString(File.ReadAllText(Program.filePath)));
-
         /// <summary>A new start opening 网络和 Internet (which reads the data file); returns its 状态 page.</summary>
         private Control Status()
         {

@@ -8,37 +8,14 @@ using Win10Form.Language;
 using Win10Form.Model;
 using Win10Form.UserControls;
 using Xunit;
+using static Win10Form.Tests.Ui;
 
 namespace Win10Form.Tests
 {
     /// <summary>The Time &amp; Language category, driven through its own forms.</summary>
     [Collection("Win10Form data file")]
-    public class LanguageTests : IDisposable
+    public class LanguageTests : CategoryTest
     {
-        private readonly FrmParent parent;
-        private readonly Control main;
-
-        public LanguageTests()
-        {
-            Program.filePath = Path.GetTempFileName();
-            File.Delete(Program.filePath);
-            parent = new FrmParent();
-            parent.Show();
-            main = Find<Panel>(parent, "panMain");
-        }
-
-        public void Dispose()
-        {
-            foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f != parent).ToList()) f.Dispose();
-            parent.Dispose();
-            File.Delete(Program.filePath);
-        }
-
-        private static T Find<T>(Control root, string name) where T : Control => (T)root.Controls.Find(name, true).Single();
-
-        private static void Click(Control c) =>
-            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { EventArgs.Empty });
-
         /// <summary>Opens 时间和语言 from the home screen, as a new start does: the page reads the data file.</summary>
         private FrmHomeDetails_Language Language()
         {
@@ -46,12 +23,6 @@ namespace Win10Form.Tests
             main.Controls.OfType<Form>().Where(f => !(f is FrmHome)).ToList().ForEach(f => f.Dispose());
             Click(main.Controls.Find("imageTextMixing8", true).Single());
             return main.Controls.OfType<FrmHomeDetails_Language>().Single();
-        }
-
-        private static Control Entry(Form language, string title)
-        {
-            Find<FlowLayoutPanel>(language, "flowLayoutPanel2").Controls.OfType<ImageText>().Single(i => i.Title == title).PerformClick();
-            return Find<Panel>(language, "PnlRq").Controls.Cast<Control>().Single();
         }
 
         private static readonly string[] Switches = { "sbtZidongShijian", "sbtZidongShiqu", "sbtTongbuShizhong", "sbtZidongXialingshi", "sbtNonNativeAccent" };

@@ -9,38 +9,15 @@ using Win10Form.NetWork;
 using Win10Form.NetWork.UserControls;
 using Win10Form.UserControls;
 using Xunit;
+using static Win10Form.Tests.Ui;
 
 namespace Win10Form.Tests
 {
     /// <summary>The Network &amp; Internet category, driven through its own forms.</summary>
     [Collection("Win10Form data file")]
-    public class NetworkTests : IDisposable
+    public class NetworkTests : CategoryTest
     {
-        private readonly FrmParent parent;
-        private readonly Control main;
-
-        public NetworkTests()
-        {
-            Program.filePath = Path.GetTempFileName();
-            File.Delete(Program.filePath);
-            parent = new FrmParent();
-            parent.Show();
-            main = Find<Panel>(parent, "panMain");
-        }
-
-        public void Dispose()
-        {
-            foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f != parent).ToList()) f.Dispose();
-            parent.Dispose();
-            File.Delete(Program.filePath);
-        }
-
-        private static T Find<T>(Control root, string name) where T : Control => (T)root.Controls.Find(name, true).Single();
-
         private static T Opened<T>() where T : Form => Application.OpenForms.OfType<T>().Single();
-
-        private static void Click(Control c) =>
-            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { EventArgs.Empty });
 
         /// <summary>Opens 网络和 Internet from the home screen, as a new start does: the page reads the data file.</summary>
         private FrmHomeDetails_NetWork Network()
@@ -49,12 +26,6 @@ namespace Win10Form.Tests
             main.Controls.OfType<FrmHomeDetails_NetWork>().ToList().ForEach(f => f.Dispose());
             Click(main.Controls.Find("imageTextMixing4", true).Single());
             return main.Controls.OfType<FrmHomeDetails_NetWork>().Single();
-        }
-
-        private static Control Entry(Form network, string title)
-        {
-            Find<FlowLayoutPanel>(network, "flowLayoutPanel2").Controls.OfType<ImageText>().Single(i => i.Title == title).PerformClick();
-            return Find<Panel>(network, "PnlRq").Controls.Cast<Control>().Single();
         }
 
         [Fact]

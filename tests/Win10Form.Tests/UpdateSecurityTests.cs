@@ -9,36 +9,14 @@ using Win10Form.UpdateSecurity;
 using Win10Form.UpdateSecurity.SecurityUserControls;
 using Win10Form.UpdateSecurity.UserControls;
 using Xunit;
+using static Win10Form.Tests.Ui;
 
 namespace Win10Form.Tests
 {
     /// <summary>The Update &amp; Security category and Windows Security, driven through their own forms.</summary>
     [Collection("Win10Form data file")]
-    public class UpdateSecurityTests : IDisposable
+    public class UpdateSecurityTests : CategoryTest
     {
-        private readonly FrmParent parent;
-        private readonly Control main;
-
-        public UpdateSecurityTests()
-        {
-            Program.filePath = Path.GetTempFileName();
-            File.Delete(Program.filePath);
-            parent = new FrmParent();
-            parent.Show();
-            main = Find<Panel>(parent, "panMain");
-        }
-
-        public void Dispose()
-        {
-            parent.Dispose();
-            File.Delete(Program.filePath);
-        }
-
-        private static T Find<T>(Control root, string name) where T : Control => (T)root.Controls.Find(name, true).Single();
-
-        private static void Click(Control c) =>
-            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { EventArgs.Empty });
-
         /// <summary>Opens 更新和安全 from the home screen, as a new start does: the page reads the data file.</summary>
         private FrmHomeDetails_UpdateSecurity UpdateSecurity()
         {
@@ -46,12 +24,6 @@ namespace Win10Form.Tests
             main.Controls.OfType<Form>().Where(f => !(f is FrmHome)).ToList().ForEach(f => f.Dispose());
             Click(main.Controls.Find("imageTextMixing13", true).Single());
             return main.Controls.OfType<FrmHomeDetails_UpdateSecurity>().Single();
-        }
-
-        private static Control Entry(Form page, string title)
-        {
-            Find<FlowLayoutPanel>(page, "flowLayoutPanel2").Controls.OfType<ImageText>().Single(i => i.Title == title).PerformClick();
-            return Shown(page);
         }
 
         private static Control Shown(Form page) => Find<Panel>(page, "PnlRq").Controls.Cast<Control>().Single();
