@@ -6,6 +6,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using SendEmails.Help;
 using Win10Form.Controls;
+using Win10Form.Help;
 using Win10Form.Individuation;
 using Win10Form.Model;
 using Win10Form.UserControls;
@@ -99,6 +100,26 @@ namespace Win10Form.Tests
             Assert.True(Find<SwitchButton>(Entry(personal, "任务栏"), "sbt_Locktaskbar").IsSelect);
             Assert.Equal("2", Find<TextBox_Win10>(Entry(personal, "主题"), "txt_WindowsThemeIndex").Text);
             personal.Close();
+        }
+
+        [Fact]
+        public void APrinterReadWithTheWholeFileAtTheStartIsSavedBack()
+        {
+            var devices = Open(new FrmHomeDetails_Facility());
+            var printer = Open(new FrmAddPrinter());
+            Find<TextBox_Win10>(printer, "txt_Manufacturer").Text = "HP";
+            Find<TextBox_Win10>(printer, "txt_PrinterModel").Text = "LaserJet 1020";
+            Find<SwitchButton>(printer, "sbt_IsShare").IsSelect = true;
+            Find<TextBox_Win10>(printer, "txt_PrintShareName").Text = "HP1020";
+            printer.Close();
+            devices.Close();
+
+            Restart();
+            FileReadHelp.ReadTxtContent(Program.filePath, AllData.DataType.None);
+            AllData.Instance.FacilityInfo.DefaultPrint = true;
+            var lines = SavedLines();
+            Assert.Contains("设备 > 添加打印机 > 安装打印机驱动程序□installationPrintDriver□HP■LaserJet 1020", lines);
+            Assert.Contains("设备 > 添加打印机 > 打印机共享设置□printShareSetup□HP1020■■", lines);
         }
 
         [Fact]

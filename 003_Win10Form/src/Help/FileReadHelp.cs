@@ -848,10 +848,11 @@ namespace Win10Form.Help
                     }
                 });
             }
-            if (type == AllData.DataType.设备)
+            if (AllData.Instance.FacilityInfo != null && (type == AllData.DataType.设备 || type == AllData.DataType.None))
             {
-                // This split runs after the read, on the combined driver value just loaded. It needs
-                // exactly two '■' parts; any other count leaves Manufacturer and PrinterModel unchanged.
+                // This split runs after a read of the devices or of the whole file, on the combined
+                // driver value just loaded, so the next save writes it back. It needs exactly two
+                // '■' parts; any other count leaves Manufacturer and PrinterModel unchanged.
                 if (!string.IsNullOrEmpty(AllData.Instance.FacilityInfo.InstallationPrintDriver))
                 {
                     var lst = AllData.Instance.FacilityInfo.InstallationPrintDriver.Split('■');
