@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using Win10Form.UserControls;
 
 namespace Win10Form
 {
@@ -16,6 +17,19 @@ namespace Win10Form
         private void btnClose_Click(object sender, EventArgs e)
         {
             Close();
+        }
+
+        protected override void OnFormClosed(FormClosedEventArgs e)
+        {
+            base.OnFormClosed(e);
+            // The 拨号 page that is still open shows the card just set up.
+            foreach (Form form in Application.OpenForms)
+            {
+                foreach (Control control in form.Controls.Find("ucBohao", true))
+                {
+                    ((ucBohao)control).Lianjie();
+                }
+            }
         }
     }
 }

@@ -170,6 +170,19 @@ namespace Win10Form.Tests
         }
 
         [Fact]
+        public void TickingAutomaticAddressTicksAutomaticDnsOnTheOpenDialog()
+        {
+            Status();
+            using (var ipv4 = new FrmIPv4Property())
+            {
+                ipv4.Show();
+                Find<CheckBox>(ipv4, "chkIpv4_AutomaticDNS").Checked = false;
+                Find<CheckBox>(ipv4, "chkIpv4_Automatic").Checked = true;
+                Assert.True(Find<CheckBox>(ipv4, "chkIpv4_AutomaticDNS").Checked);
+            }
+        }
+
+        [Fact]
         public void InternetOptions_ASettingOfEachTab_IsShownAgainAfterARestart()
         {
             var settings = new[] { ("txtHomepage", "http://example.com"), ("txtAq_internetlevel", "高"), ("txtUpblock_website", "*.example.com"),

@@ -64,7 +64,7 @@ namespace Win10Form.Tests
         }
 
         [Fact]
-        public void BroadbandIsSetUpThroughTheWizard_ItsCardIsSaved_DeleteAsksFirst()
+        public void BroadbandIsSetUpThroughTheWizard_ItsCardShowsOnTheOpenPageAndIsSaved_DeleteAsksFirst()
         {
             var network = Network();
             Click(Find<LabelC>(Entry(network, "拨号"), "Lbl_Connect"));
@@ -74,14 +74,16 @@ namespace Win10Form.Tests
             Find<Button>(pppoe, "btnCancel").Focus();
             Assert.Equal("[你的 ISP 给你的名称]", AllData.Instance.netWorkInfo.PPPoEUserName);
             Click(Find<PictureBox>(pppoe, "pictureBox14"));
-            Assert.False(Find<PanelConceal>(Entry(network, "拨号"), "Pc_kuandai").Visible);
+            var open = Entry(network, "拨号");
+            Assert.False(Find<PanelConceal>(open, "Pc_kuandai").Visible);
             Find<Button>(Opened<ConnectToInternet>(), "btnPPPoE").PerformClick();
             pppoe = Opened<PPPoEConnect>();
             Find<TextBox>(pppoe, "rtxPPPoEUserName").Text = "adsl001";
             Find<TextBox>(pppoe, "txtPPPoEPassword").Text = "secret";
             pppoe.ValidateChildren();
             Find<Button>(pppoe, "btnLink").PerformClick();
-            Opened<ConnectProcess>();
+            Find<Button>(Opened<ConnectProcess>(), "btnClose").PerformClick();
+            Assert.True(Find<PanelConceal>(open, "Pc_kuandai").Visible);
 
             network = Network();
             Assert.Equal("adsl001", AllData.Instance.netWorkInfo.PPPoEUserName);

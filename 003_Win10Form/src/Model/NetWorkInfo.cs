@@ -1,3 +1,4 @@
+using System;
 using System.ComponentModel;
 
 namespace Win10Form.Model {
@@ -748,12 +749,12 @@ namespace Win10Form.Model {
             get => ipv4_Automatic;
             set {
                 ipv4_Automatic = value;
-                // The backing field is written directly, so there is no separate notification for
-                // Ipv4_AutomaticDNS. It still refreshes because the null-name event raised below
-                // covers every property. If this call is ever changed to pass a single name,
-                // Ipv4_AutomaticDNS would need its own notification.
+                // The backing field is written directly, so Ipv4_AutomaticDNS gets its own change
+                // event by name: bindings that ignore the null-name event below (Mono's) still
+                // refresh it.
                 if (value) {
                     ipv4_AutomaticDNS = value;
+                    Ipv4_AutomaticDNSChanged?.Invoke(this, EventArgs.Empty);
                 }
                 OnPropertyChanged();
 
@@ -804,6 +805,7 @@ namespace Win10Form.Model {
         }
 
         private bool ipv4_AutomaticDNS;
+        public event EventHandler Ipv4_AutomaticDNSChanged;
 
         /// <summary>
         /// 首选DNS服务器，备用DNS服务器
@@ -1152,10 +1154,11 @@ namespace Win10Form.Model {
             get => ipv6_Automatci;
             set {
                 ipv6_Automatci = value;
-                // The DNS field is written without its own notification. It relies on the
-                // null-name event below to refresh Ipv6_AutomaticDNS.
+                // The DNS field is written directly, so Ipv6_AutomaticDNS gets its own change
+                // event by name, as in Ipv4_Automatic.
                 if (value) {
                     ipv6_AutomaticDNS = value;
+                    Ipv6_AutomaticDNSChanged?.Invoke(this, EventArgs.Empty);
                 }
                 OnPropertyChanged();
             }
@@ -1193,6 +1196,7 @@ namespace Win10Form.Model {
         }
 
         private bool ipv6_AutomaticDNS;
+        public event EventHandler Ipv6_AutomaticDNSChanged;
         /// <summary>
         /// 首选DNS服务器，备用DNS服务器
         /// </summary>
