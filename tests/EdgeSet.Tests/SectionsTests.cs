@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -57,6 +59,24 @@ namespace EdgeSet.Tests
                 Assert.Equal("125%", Find<EdgeCombobox>(form, "edgeCombobox1").SelectedItem);
                 Assert.Equal("始终", Find<EdgeCombobox>(form, "edgeCombobox2").SelectedItem);
                 Assert.Equal(before.Select(b => !b), Toolbar.Select(n => Find<ButtonPanel>(form, n).IsSelect));
+            }
+        }
+
+        private static IEnumerable<Control> Within(Control parent) =>
+            parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Within(c)));
+
+        [Fact]
+        public void AppearancePagesHoldAllTheirControlsWithinTheirBounds()
+        {
+            using (var form = Start())
+            {
+                Entries(form)[2].PerformClick();
+                foreach (var page in new[] { "appearance_PageOne1", "appearance_PageTwo1", "appearance_PageThree1" }.Select(n => Find<UserControl>(form, n)))
+                    foreach (var c in Within(page).Where(c => c.Visible))
+                    {
+                        Rectangle bounds = page.RectangleToClient(c.Parent.RectangleToScreen(c.Bounds));
+                        Assert.True(page.ClientRectangle.Contains(bounds), page.Name + "." + c.Name + " " + bounds + " in " + page.ClientRectangle);
+                    }
             }
         }
 

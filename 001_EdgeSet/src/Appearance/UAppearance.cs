@@ -50,21 +50,18 @@ namespace EdgeSet.Appearance
             // 
             this.appearance_PageOne1.Location = new System.Drawing.Point(3, 3);
             this.appearance_PageOne1.Name = "appearance_PageOne1";
-            this.appearance_PageOne1.Size = new System.Drawing.Size(1058, 864);
             this.appearance_PageOne1.TabIndex = 0;
             // 
             // appearance_PageTwo1
             // 
             this.appearance_PageTwo1.Location = new System.Drawing.Point(3, 873);
             this.appearance_PageTwo1.Name = "appearance_PageTwo1";
-            this.appearance_PageTwo1.Size = new System.Drawing.Size(927, 867);
             this.appearance_PageTwo1.TabIndex = 1;
             // 
             // appearance_PageThree1
             // 
             this.appearance_PageThree1.Location = new System.Drawing.Point(3, 1746);
             this.appearance_PageThree1.Name = "appearance_PageThree1";
-            this.appearance_PageThree1.Size = new System.Drawing.Size(927, 193);
             this.appearance_PageThree1.TabIndex = 2;
             // 
             // UAppearance

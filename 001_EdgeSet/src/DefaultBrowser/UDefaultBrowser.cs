@@ -47,14 +47,12 @@ namespace EdgeSet.DefaultBrowser
             // 
             this.default_PageOne1.Location = new System.Drawing.Point(3, 3);
             this.default_PageOne1.Name = "default_PageOne1";
-            this.default_PageOne1.Size = new System.Drawing.Size(927, 132);
             this.default_PageOne1.TabIndex = 0;
             // 
             // default_PageTwo1
             // 
             this.default_PageTwo1.Location = new System.Drawing.Point(3, 141);
             this.default_PageTwo1.Name = "default_PageTwo1";
-            this.default_PageTwo1.Size = new System.Drawing.Size(927, 370);
             this.default_PageTwo1.TabIndex = 1;
             // 
             // UDefaultBrowser

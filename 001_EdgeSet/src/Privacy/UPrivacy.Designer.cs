@@ -69,63 +69,54 @@ namespace EdgeSet.Privacy
             // 
             this.privacy_PageOne1.Location = new System.Drawing.Point(3, 3);
             this.privacy_PageOne1.Name = "privacy_PageOne1";
-            this.privacy_PageOne1.Size = new System.Drawing.Size(927, 150);
             this.privacy_PageOne1.TabIndex = 0;
             // 
             // privacy_PageTwo1
             // 
             this.privacy_PageTwo1.Location = new System.Drawing.Point(3, 159);
             this.privacy_PageTwo1.Name = "privacy_PageTwo1";
-            this.privacy_PageTwo1.Size = new System.Drawing.Size(927, 525);
             this.privacy_PageTwo1.TabIndex = 1;
             // 
             // privacy_PageThree1
             // 
             this.privacy_PageThree1.Location = new System.Drawing.Point(3, 690);
             this.privacy_PageThree1.Name = "privacy_PageThree1";
-            this.privacy_PageThree1.Size = new System.Drawing.Size(927, 200);
             this.privacy_PageThree1.TabIndex = 2;
             // 
             // privacy_PageFour1
             // 
             this.privacy_PageFour1.Location = new System.Drawing.Point(3, 896);
             this.privacy_PageFour1.Name = "privacy_PageFour1";
-            this.privacy_PageFour1.Size = new System.Drawing.Size(927, 198);
             this.privacy_PageFour1.TabIndex = 3;
             // 
             // privacy_PageFive1
             // 
             this.privacy_PageFive1.Location = new System.Drawing.Point(3, 1100);
             this.privacy_PageFive1.Name = "privacy_PageFive1";
-            this.privacy_PageFive1.Size = new System.Drawing.Size(927, 140);
             this.privacy_PageFive1.TabIndex = 4;
             // 
             // privacy_PageSix1
             // 
             this.privacy_PageSix1.Location = new System.Drawing.Point(3, 1246);
             this.privacy_PageSix1.Name = "privacy_PageSix1";
-            this.privacy_PageSix1.Size = new System.Drawing.Size(927, 181);
             this.privacy_PageSix1.TabIndex = 5;
             // 
             // privacy_PageSeven1
             // 
             this.privacy_PageSeven1.Location = new System.Drawing.Point(3, 1433);
             this.privacy_PageSeven1.Name = "privacy_PageSeven1";
-            this.privacy_PageSeven1.Size = new System.Drawing.Size(927, 179);
             this.privacy_PageSeven1.TabIndex = 6;
             // 
             // privacy_PageEight1
             // 
             this.privacy_PageEight1.Location = new System.Drawing.Point(3, 1618);
             this.privacy_PageEight1.Name = "privacy_PageEight1";
-            this.privacy_PageEight1.Size = new System.Drawing.Size(927, 549);
             this.privacy_PageEight1.TabIndex = 7;
             // 
             // privacy_PageNine1
             // 
             this.privacy_PageNine1.Location = new System.Drawing.Point(3, 2173);
             this.privacy_PageNine1.Name = "privacy_PageNine1";
-            this.privacy_PageNine1.Size = new System.Drawing.Size(927, 302);
             this.privacy_PageNine1.TabIndex = 8;
             // 
             // UPrivacy

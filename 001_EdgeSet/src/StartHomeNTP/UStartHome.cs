@@ -57,7 +57,6 @@ namespace EdgeSet.StartHomeNTP
             // 
             this.home_PageOne1.Location = new Point(3, 3);
             this.home_PageOne1.Name = "home_PageOne1";
-            this.home_PageOne1.Size = new Size(927, 284);
             this.home_PageOne1.TabIndex = 3;
             this.home_PageOne1.WhenEdgeRun = null;
             // 
@@ -65,14 +64,12 @@ namespace EdgeSet.StartHomeNTP
             // 
             this.home_PageTwo1.Location = new Point(3, 293);
             this.home_PageTwo1.Name = "home_PageTwo1";
-            this.home_PageTwo1.Size = new Size(927, 222);
             this.home_PageTwo1.TabIndex = 1;
             // 
             // home_PageThree1
             // 
             this.home_PageThree1.Location = new Point(3, 521);
             this.home_PageThree1.Name = "home_PageThree1";
-            this.home_PageThree1.Size = new Size(927, 214);
             this.home_PageThree1.TabIndex = 2;
             // 
             // UStartHome
