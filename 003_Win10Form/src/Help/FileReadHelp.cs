@@ -848,7 +848,7 @@ namespace Win10Form.Help
                     }
                 });
             }
-            if (AllData.Instance.FacilityInfo != null && (type == AllData.DataType.设备 || type == AllData.DataType.None))
+            if (type == AllData.DataType.设备 || type == AllData.DataType.None)
             {
                 // This split runs after a read of the devices or of the whole file, on the combined
                 // driver value just loaded, so the next save writes it back. It needs exactly two
