@@ -84,6 +84,7 @@ namespace EdgeSet.Tests
         private static void InDialog(Button opener, string url)
         {
             bool? leftOpen = null;
+            DialogResult result = DialogResult.Abort;
             var timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
@@ -93,6 +94,7 @@ namespace EdgeSet.Tests
                 Find<TextBox>(dialog, "textBox1").Text = url;
                 Find<Button>(dialog, "btnLeft").PerformClick();
                 leftOpen = dialog.Visible;
+                result = ((Form)dialog).DialogResult;
                 if (dialog.Visible)
                     ((Form)dialog).DialogResult = DialogResult.Cancel;
             };
@@ -100,6 +102,7 @@ namespace EdgeSet.Tests
             opener.PerformClick();
             timer.Dispose();
             Assert.Equal(url == "", leftOpen);
+            Assert.Equal(url == "" ? DialogResult.None : DialogResult.OK, result);
         }
 
         [Fact]

@@ -181,7 +181,7 @@ namespace EdgeSet.Controls
         /// <summary>
         /// 模态对话框返回结果
         /// </summary>
-        public new DialogResult DialogResult { get { return result; } set { result = value; } }
+        public new DialogResult DialogResult { get { return result; } set { result = value; base.DialogResult = value; } }
         /// <summary>
         /// 构造函数
         /// </summary>

@@ -109,8 +109,7 @@ namespace EdgeSet.StartHomeNTP
             // Every add or edit writes the shared settings at once, so nothing waits for the
             // dialog to close.
             EdgeSetting.Instance.Save();
-            // Sets the result used by the FrmDetails base, not Form.DialogResult, so the window
-            // is closed here.
+            // Sets the result of the FrmDetails base and of Form.DialogResult, so ShowDialog returns OK.
             this.DialogResult = DialogResult.OK;
             this.Close();
         }
