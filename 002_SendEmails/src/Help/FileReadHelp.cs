@@ -95,19 +95,19 @@ namespace SendEmails.Help
                     if (!string.IsNullOrEmpty(str))
                     {
                         // Requires at least two □ separators. A line with fewer throws
-                        // IndexOutOfRange. A value that itself contains □ is cut at that
-                        // character.
-                        string[] list = str.Split('□');
+                        // IndexOutOfRange. The value is everything after the second □, kept as
+                        // written, so a □ or spaces in it stay.
+                        string[] list = str.Split(new[] { '□' }, 3);
                         string fieldKey = list[1].Trim();
-                        string fieldValue = list[2].Trim();
+                        string fieldValue = list[2];
 
-                        // Any value containing ■ sets general_MailAutoContact from the part after
-                        // it, whatever the key of the line is.
-                        if (fieldValue.Contains("■"))
+                        // Only the auto-forward line carries ■: the part after it sets
+                        // general_MailAutoContact.
+                        if (fieldKey == "general_MailAutoForward" && fieldValue.Contains("■"))
                         {
-                            string[] strArray = fieldValue.Split('■');
+                            string[] strArray = fieldValue.Split(new[] { '■' }, 2);
                             fieldValue = strArray[0].Trim();
-                            string fieldValu2 = strArray[1].Trim();
+                            string fieldValu2 = strArray[1];
                             FieldInfo _field = t.GetType().GetField("general_MailAutoContact", BindingFlags.NonPublic | BindingFlags.Instance);
                             if (_field != null && _field.FieldType == typeof(string))
                             {
