@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -92,8 +93,10 @@ namespace Win10Form.Tests
             Assert.True(card.Visible);
             Assert.Equal("宽带连接", card.Title);
 
-            Find<Button>(bohao, "Btn_kuandai").PerformClick();
+            var delete = Find<Button>(bohao, "Btn_kuandai");
+            delete.PerformClick();
             Assert.True(card.Visible);
+            Assert.Equal(delete.PointToScreen(Point.Empty).X - 50, Opened<FrmDeleteKuandai>().Right);
             Find<Button>(Opened<FrmDeleteKuandai>(), "btnDelete").PerformClick();
             Assert.False(card.Visible);
             Network();

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -66,6 +67,42 @@ namespace Win10Form.Tests
                 Assert.Equal(13, All<ImageTextMixing>(home).Count());
                 Assert.False(File.Exists(path));
                 Assert.NotNull(AllData.Instance.languageInfo);
+            }
+        }
+
+        /// <summary>The first and last rows of the tile's drawing that hold anything but its back colour.</summary>
+        private static int[] InkRows(Control tile)
+        {
+            using (var bitmap = new Bitmap(tile.Width, tile.Height))
+            {
+                tile.DrawToBitmap(bitmap, new Rectangle(Point.Empty, tile.Size));
+                var rows = Enumerable.Range(0, tile.Height).Where(y => Enumerable.Range(0, tile.Width).Any(x => bitmap.GetPixel(x, y).ToArgb() != tile.BackColor.ToArgb())).ToList();
+                return rows.Count == 0 ? new int[0] : new[] { rows.First(), rows.Last() };
+            }
+        }
+
+        [Fact]
+        public void AHomeTileWrapsItsSecondTextLineUnderLine_EvenWhenNarrowOrWithoutAFirstLine_AndDrawsNothingOnceItIsCleared()
+        {
+            using (var parent = new FrmParent())
+            {
+                parent.Show();
+                ImageTextMixing tile = All<FrmHome>(parent).Single().imageTextMixing1;
+                tile.SecondLineTxt = "";
+                // Leaves a text width of 2 pixels, where not even one character fits.
+                tile.Width = (tile.Image == null ? 0 : tile.Image.Width) + tile.ImageLocation.X + 10 + 2;
+                tile.SecondLineTxt = "显示、声音、通知、电源";
+
+                tile.Width = 130;
+                tile.FirstLineTxt = "";
+                tile.SecondLineTxt = "显示";
+                int[] one = InkRows(tile);
+                tile.SecondLineTxt = "显示、声音、通知、电源、显示、声音、通知、电源";
+                int[] wrapped = InkRows(tile);
+                Assert.True(wrapped[1] - wrapped[0] > 2 * (one[1] - one[0] + 1), string.Join(",", one.Concat(wrapped)));
+
+                tile.SecondLineTxt = "";
+                Assert.Empty(InkRows(tile));
             }
         }
 

@@ -30,8 +30,8 @@ namespace Win10Form.Controls
         public string FirstLineTxt
         {
             get { return firstLineTxt; }
-            // Changing the first line does not repaint and does not split the text again.
-            set { firstLineTxt = value; }
+            // Changing the first line repaints but does not split the text again.
+            set { firstLineTxt = value; this.Invalidate(); }
         }
 
         private string secondLineTxt;
@@ -77,9 +77,13 @@ namespace Win10Form.Controls
         public Point ImageLocation
         {
             get { return imageLocation; }
-            // ImageLocation takes part in the wrap width, but setting it does not call Re, so the
-            // lines stay split for the old position.
-            set { imageLocation = value; }
+            // ImageLocation takes part in the wrap width, so the lines are split again.
+            set
+            {
+                imageLocation = value;
+                Re();
+                this.Invalidate();
+            }
         }
 
         Font SecondFont = new Font("微软雅黑", 10F, FontStyle.Regular);
@@ -102,7 +106,8 @@ namespace Win10Form.Controls
                 g.Clear(this.BackColor);
 
                 if (this.isMove) //鼠标移动
-                    g.DrawRectangle(new Pen(new SolidBrush(Color.FromArgb(230, 230, 230)), 2f), new Rectangle(ClientRectangle.X, ClientRectangle.Y, ClientRectangle.Width - 2, ClientRectangle.Height - 2));
+                    using (Pen pen = new Pen(Color.FromArgb(230, 230, 230), 2f))
+                        g.DrawRectangle(pen, new Rectangle(ClientRectangle.X, ClientRectangle.Y, ClientRectangle.Width - 2, ClientRectangle.Height - 2));
                 g.SmoothingMode = SmoothingMode.HighQuality;
                 int imageWidth = 0;
                 if (image != null)
@@ -112,26 +117,27 @@ namespace Win10Form.Controls
                     imageWidth = image.Width;
                 }
                 Font firstFont = new Font("微软雅黑", 10F, FontStyle.Regular);
-                g.DrawString(FirstLineTxt, firstFont, new SolidBrush(Color.Black), new PointF(ImageLocation.X * 2 + imageWidth, ImageLocation.Y));
+                g.DrawString(FirstLineTxt, firstFont, Brushes.Black, new PointF(ImageLocation.X * 2 + imageWidth, ImageLocation.Y));
 
 
                 StringFormat format = new StringFormat();
                 format.FormatFlags = StringFormatFlags.MeasureTrailingSpaces;
                 Size firstSize = Size.Round(g.MeasureString(FirstLineTxt, firstFont, 500, format));
-                // Line spacing is measured from the first-line text in the second font, so the
-                // step depends on that text; when it is empty the lines may overlap.
-                Size SecondSize = Size.Round(g.MeasureString(FirstLineTxt, SecondFont, 500, format));
+                // Line spacing is the line height of the second font, whatever the first line holds.
+                Size SecondSize = new Size(0, SecondFont.Height);
 
                 //计算前面的总高度
                 int nums = 0;
 
-
+                Brush secondBrush = new SolidBrush(Color.FromArgb(102, 102, 102));
                 for (int i = 0; i < SpltChars.Count; i++)
                 {
-                    g.DrawString(SpltChars[i], SecondFont, new SolidBrush(Color.FromArgb(102, 102, 102)), new PointF(ImageLocation.X * 2 + imageWidth, ImageLocation.Y + firstSize.Height + 1 + nums));
+                    g.DrawString(SpltChars[i], SecondFont, secondBrush, new PointF(ImageLocation.X * 2 + imageWidth, ImageLocation.Y + firstSize.Height + 1 + nums));
                     // Every wrapped line moves down by one measured line height plus 1 pixel.
                     nums += SecondSize.Height + 1;
                 }
+                secondBrush.Dispose();
+                firstFont.Dispose();
                 format.Dispose();
 
                 e.Graphics.DrawImageUnscaled(b, 0, 0);
@@ -144,8 +150,10 @@ namespace Win10Form.Controls
         /// </summary>
         private void GetHe(ref string name, ref List<string> Names, int width)
         {
-            Graphics g = this.CreateGraphics();
-            if (g.MeasureString(name, new Font("微软雅黑", 10F, FontStyle.Regular)).Width > width)
+            float nameWidth;
+            using (Graphics g = this.CreateGraphics())
+                nameWidth = g.MeasureString(name, SecondFont).Width;
+            if (nameWidth > width)
             {
                 name = name.Remove(name.Length - 1, 1);
                 GetHe(ref name, ref Names, width);
@@ -169,6 +177,8 @@ namespace Win10Form.Controls
                 if (width > 0)
                     SpltChars = SpltChar(secondLineTxt, width);
             }
+            else
+                SpltChars.Clear();
         }
 
 
@@ -179,8 +189,10 @@ namespace Win10Form.Controls
         private void GetBranch(ref List<string> Names, string name, int width)
         {
 
-            Graphics g = this.CreateGraphics();
-            if (g.MeasureString(name, new Font("微软雅黑", 10F, FontStyle.Regular)).Width > width)
+            float nameWidth;
+            using (Graphics g = this.CreateGraphics())
+                nameWidth = g.MeasureString(name, SecondFont).Width;
+            if (nameWidth > width)
             {
                 string hname = name;
                 GetHe(ref hname, ref Names, width);
@@ -192,10 +204,10 @@ namespace Win10Form.Controls
 
                     // Spaces and full-width brackets in the first line are given extra weight,
                     // which shortens the fixed length of the following lines; the result always
-                    // includes 1 extra character.
+                    // includes 1 extra character. A later line holds at least one character.
                     int hexiangXlength = hestr.Replace(" ", "//").Length - hestr.Length + (hestr.Replace("（", "///").Replace("）", "///").Length - hestr.Length) / 2 + 1;
 
-                    int fanzhuanlen = hestr.Length - hexiangXlength;
+                    int fanzhuanlen = Math.Max(1, hestr.Length - hexiangXlength);
 
 
                     int len = Names[0].Length;

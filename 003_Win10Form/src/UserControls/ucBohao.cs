@@ -97,7 +97,7 @@ namespace Win10Form.UserControls
             FrmDeleteKuandai frm = new FrmDeleteKuandai();
             frm.OnDeleteKuanDai += Frm_OnDeleteKuanDai;
             //点击的位置
-            Point kdPoint = this.Btn_kuandai.PointToScreen(this.Btn_kuandai.Location);
+            Point kdPoint = this.Btn_kuandai.Parent.PointToScreen(this.Btn_kuandai.Location);
             //创建的form x坐标 距离点击位置偏移50 y的坐标 点击的位置减去 point的高度 在减去按钮的高度加上偏移 25
             int x = kdPoint.X - frm.Width - 50;
             // Places the form 50 px to the left of the delete button and above the broadband card.
