@@ -47,7 +47,7 @@ namespace Win10Form
             if (r != null)
             {
                 r.Focus();
-                PnlRq.Controls.Clear();
+                PnlRq.Controls.ClearAndDispose();
                 LblTitle.Text = r.Title;
                 // Panels are picked by a substring of the entry's Title, as set in the designer. A
                 // title that matches none of these leaves PnlRq empty, so renaming an entry can

@@ -48,7 +48,7 @@ namespace Win10Form
             {
                 imageText.Focus();
                 // PnlRq only ever holds one panel, so the previous one is removed first.
-                this.PnlRq.Controls.Clear();
+                this.PnlRq.Controls.ClearAndDispose();
                 this.LblTitle.Text = imageText.Title;
                 if (imageText.Title.Contains("背景"))
                 {

@@ -46,7 +46,7 @@ namespace Win10Form
             if (imageText != null)
             {
                 imageText.Focus();
-                this.PnlRq.Controls.Clear();
+                this.PnlRq.Controls.ClearAndDispose();
                 this.LblTitle.Text = imageText.Title;
                 if (imageText.Title == "状态")
                 {

@@ -61,7 +61,7 @@ namespace Win10Form
             if (imgTxt != null)
             {
                 imgTxt.Focus();
-                PnlRq.Controls.Clear();
+                PnlRq.Controls.ClearAndDispose();
                 LblTitle.Text = imgTxt.Title;
                 // Entries are matched by a substring of Title, and the first matching branch wins,
                 // so a renamed title must still contain its keyword. A title that matches nothing

@@ -67,10 +67,12 @@ namespace Win10Form.Tests
         public void WindowsSecurityOpensAtTheAreaChosen_EachEntryAndEachLinkShowsItsPage()
         {
             var center = SecurityCenter("防火墙和网络保护");
-            Assert.IsType<FirewallUser>(Shown(center));
+            var firewall = Shown(center);
+            Assert.IsType<FirewallUser>(firewall);
             Assert.Equal(new[] { typeof(SecurityHomepageUser), typeof(VirusUser), typeof(AccountUser), typeof(FirewallUser), typeof(ApplicationUser), typeof(SecurityUser), typeof(EquipmentPerUser), typeof(FamilyUser) },
                 new[] { "主页", "病毒和威胁防护", "帐户保护", "防火墙和网络保护", "应用和浏览器控制", "设备安全性", "设备性能和运行状况", "家庭选项" }.Select(t => Entry(center, t).GetType()));
 
+            Assert.True(firewall.IsDisposed);
             Entry(center, "主页");
             Assert.IsType<FamilyUser>(Link(center, "家庭选项"));
             Assert.True(Find<ImageText>(center, "imageText9").IsSelect);

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.IO;
+using System.Windows.Forms;
 using System.Xml.Serialization;
 
 namespace Win10Form.Help
@@ -30,6 +31,19 @@ namespace Win10Form.Help
             // Cuts from the last '(' to the end, so "Name (a) (b)" becomes "Name (a) " with the
             // space kept.
             return str.Remove(end, str.Length - end);
+        }
+
+        /// <summary>
+        /// Removes every control, as Clear does, and then disposes them, so a page that is replaced
+        /// frees its window handles.
+        /// </summary>
+        public static void ClearAndDispose(this Control.ControlCollection controls)
+        {
+            var removed = new Control[controls.Count];
+            controls.CopyTo(removed, 0);
+            controls.Clear();
+            foreach (var control in removed)
+                control.Dispose();
         }
 
         public static T Clone<T>(this T obj)

@@ -49,7 +49,7 @@ namespace Win10Form.UpdateSecurity
                 I.Focus();
                 // Only one section panel is shown at a time, and each new one is docked to fill
                 // PnlRq.
-                this.PnlRq.Controls.Clear();
+                this.PnlRq.Controls.ClearAndDispose();
                 this.LblTitle.Text = I.Title;
                 // Sections are told apart by a substring of Title, checked in this order, and the
                 // first match wins. Renaming a Title in the designer can send it to another panel

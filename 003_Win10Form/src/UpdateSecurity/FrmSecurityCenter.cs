@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.Linq;
+using Win10Form.Help;
 using System.Windows.Forms;
 using Win10Form.BasicsForm;
 using Win10Form.UpdateSecurity.SecurityUserControls;
@@ -57,7 +58,7 @@ namespace Win10Form.UpdateSecurity
                 It.Focus();
                 // Every click discards the current page and builds a new one, so nothing entered
                 // on the old page is kept.
-                PnlRq.Controls.Clear();
+                PnlRq.Controls.ClearAndDispose();
                 LblTitle.Text = It.Title;
                 Pic_Img.Visible = true;
                 // The checks are substring matches tried in order, so a new title containing an
@@ -125,7 +126,7 @@ namespace Win10Form.UpdateSecurity
         //公用网络
         private void FirewallUser_PublicNetworkClick(object sender, EventArgs e)
         {
-            PnlRq.Controls.Clear();
+            PnlRq.Controls.ClearAndDispose();
             LblTitle.Text = "公用网络";
             Pic_Img.Visible = true;
             Pic_Img.Image = Properties.Resources.gongyong;
@@ -136,7 +137,7 @@ namespace Win10Form.UpdateSecurity
         //专用网络
         private void FirewallUser_PrivateNetworkClick(object sender, EventArgs e)
         {
-            PnlRq.Controls.Clear();
+            PnlRq.Controls.ClearAndDispose();
             LblTitle.Text = "专用网络";
             Pic_Img.Visible = true;
             Pic_Img.Image = Properties.Resources.zhuanyong;
@@ -147,7 +148,7 @@ namespace Win10Form.UpdateSecurity
         //域网络
         private void FirewallUser_DomainNetworkClick(object sender, EventArgs e)
         {
-            PnlRq.Controls.Clear();
+            PnlRq.Controls.ClearAndDispose();
             LblTitle.Text = "域网络";
             Pic_Img.Visible = true;
             Pic_Img.Image = Properties.Resources.yu;
@@ -158,7 +159,7 @@ namespace Win10Form.UpdateSecurity
         //管理 "病毒和威胁防护"设置
         private void VirusUser_ManageClick(object sender, EventArgs e)
         {
-            PnlRq.Controls.Clear();
+            PnlRq.Controls.ClearAndDispose();
             // The escaped quotes are part of the displayed header.
             LblTitle.Text = "\"病毒和威胁防护\"设置";
             Pic_Img.Visible = true;
@@ -174,7 +175,7 @@ namespace Win10Form.UpdateSecurity
         //排除项
         private void ThreatProtection_ExcludeItemsClick(object sender, EventArgs e)
         {
-            PnlRq.Controls.Clear();
+            PnlRq.Controls.ClearAndDispose();
             LblTitle.Text = "排除项";
             Pic_Img.Visible = false;
             ExcludeItemsUser excludeItemsUser = new ExcludeItemsUser() { Dock = DockStyle.Fill };
@@ -184,7 +185,7 @@ namespace Win10Form.UpdateSecurity
         //限制访问
         private void ThreatProtection_LimitAccessClick(object sender, EventArgs e)
         {
-            PnlRq.Controls.Clear();
+            PnlRq.Controls.ClearAndDispose();
             LblTitle.Text = "勒索软件防护";
             Pic_Img.Visible = true;
             Pic_Img.Image = Properties.Resources.lesuo;
@@ -196,7 +197,7 @@ namespace Win10Form.UpdateSecurity
         //保护
         private void SoftwareProtection_ProtectClick(object sender, EventArgs e)
         {
-            PnlRq.Controls.Clear();
+            PnlRq.Controls.ClearAndDispose();
             LblTitle.Text = "受保护的文件夹";
             Pic_Img.Visible = false;
             ProtectedFolderUser protectedFolder = new ProtectedFolderUser() { Dock = DockStyle.Fill };
@@ -206,7 +207,7 @@ namespace Win10Form.UpdateSecurity
         //扫描选项
         private void VirusUser_ScanningOptionsClick(object sender, EventArgs e)
         {
-            PnlRq.Controls.Clear();
+            PnlRq.Controls.ClearAndDispose();
             LblTitle.Text = "扫描选项";
             Pic_Img.Visible = false;
             ScanningOptionsUser scanningOptions = new ScanningOptionsUser() { Dock = DockStyle.Fill };
