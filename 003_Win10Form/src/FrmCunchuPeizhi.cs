@@ -75,7 +75,7 @@ namespace Win10Form
         {
             int len1 = 529;
             int len2 = 260;
-            if (flpMain.Width - len1 > len2)
+            if (flpMain.Width - len1 - 30 > len2)
             {
                 panMainRight.Width = len2;
                 panMain.Width = flpMain.Width - panMainRight.Width - 30;

@@ -43,7 +43,7 @@ namespace Win10Form
         {
             int len1 = 529;
             int len2 = 260;
-            if (flpMain.Width - len1 > len2)
+            if (flpMain.Width - len1 - 30 > len2)
             {
                 panMainRight.Width = len2;
                 panMain.Width = flpMain.Width - panMainRight.Width - 30;
@@ -60,6 +60,8 @@ namespace Win10Form
         /// </summary>
         private void btnSetIP_Click(object sender, EventArgs e)
         {
+            // The check in txtSuofang_TextChanged trims, so the text is trimmed before it is kept.
+            txtSuofang.Text = txtSuofang.Text.Trim();
             AllData.Instance.individuationInfo.CustomChangeText = txtSuofang.Text;
             AllData.Instance.individuationInfo.Display_ChangeText = txtSuofang.Text + "%";
             bool b = true;

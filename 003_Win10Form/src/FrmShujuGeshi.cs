@@ -45,7 +45,7 @@ namespace Win10Form
             // Quoted characters are literal text in .NET format strings, so 年, 月 and 日 print as
             // written.
             GeshiDic.Add("2017年4月5日", "yyyy'年'M'月'd'日'");
-            GeshiDic.Add("星期三,2017年4月5日", "dddd, yyyy'年'M'月'd'日'");
+            GeshiDic.Add("星期三, 2017年4月5日", "dddd, yyyy'年'M'月'd'日'");
             GeshiDic.Add("2017年4月5日,星期三", "yyyy'年'M'月'd'日',dddd");
 
             GeshiDic.Add("9:40", "H:mm");
@@ -247,7 +247,7 @@ namespace Win10Form
             this.cbChangriqi.Items.AddRange(new object[] {
             "2017年4月5日",
             "2017年4月5日,星期三",
-            "星期三,2017年4月5日"});
+            "星期三, 2017年4月5日"});
             this.cbChangriqi.Location = new System.Drawing.Point(40, 414);
             this.cbChangriqi.Name = "cbChangriqi";
             this.cbChangriqi.Size = new System.Drawing.Size(265, 28);

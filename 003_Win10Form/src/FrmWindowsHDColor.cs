@@ -91,9 +91,9 @@ namespace Win10Form
             int panMainMinWidth = 529;
             int panMainRightWidth = 260;
             // When the right panel fits beside the minimum main width, the main panel takes the
-            // rest less 30 px of slack. At the 1090 px design width, 1090 - 529 = 561 > 260, so
+            // rest less 30 px of slack. At the 1090 px design width, 1090 - 529 - 30 = 531 > 260, so
             // panMain becomes 1090 - 260 - 30 = 800.
-            if (flpMain.Width - panMainMinWidth > panMainRightWidth)
+            if (flpMain.Width - panMainMinWidth - 30 > panMainRightWidth)
             {
                 panMainRight.Width = panMainRightWidth;
                 panMain.Width = flpMain.Width - panMainRight.Width - 30;

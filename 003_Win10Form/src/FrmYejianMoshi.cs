@@ -52,9 +52,9 @@ namespace Win10Form
         {
             const int panMainMinWidth = 529; //主面板最小宽度
             const int panRightMinWidth = 260; //右侧面板最小宽度
-            // With the 1090-wide list, 1090 - 529 = 561, which is greater than 260. So the right
+            // With the 1090-wide list, 1090 - 529 - 30 = 531, which is greater than 260. So the right
             // panel is set to 260 and the main panel to 1090 - 260 - 30 = 800.
-            if (this.flpMain.Width - panMainMinWidth > panRightMinWidth)
+            if (this.flpMain.Width - panMainMinWidth - 30 > panRightMinWidth)
             {
                 this.panMainRight.Width = panRightMinWidth;
                 this.panMain.Width = this.flpMain.Width - this.panMainRight.Width - 30;

@@ -140,7 +140,8 @@ namespace Win10Form
             // Fills the header with the first tab page's back colour before drawing the text, so
             // the header keeps the page's colour instead of turning grey when a tab page is
             // clicked.
-            e.Graphics.FillRectangle(new SolidBrush(tabControlEx1.TabPages[0].BackColor), e.Bounds);
+            using (Brush brush = new SolidBrush(tabControlEx1.TabPages[0].BackColor))
+                e.Graphics.FillRectangle(brush, e.Bounds);
             e.DrawText();
         }
         /// <summary>
@@ -148,9 +149,11 @@ namespace Win10Form
         /// </summary>
         private void btnAdd_Click(object sender, EventArgs e)
         {
-            IPv4TcpIpEdit edit = new IPv4TcpIpEdit();
-            edit.SendMessage += new IPv4TcpIpEdit.SendMessageEventHandler(edit_SendMessage);
-            edit.ShowDialog();
+            using (IPv4TcpIpEdit edit = new IPv4TcpIpEdit())
+            {
+                edit.SendMessage += new IPv4TcpIpEdit.SendMessageEventHandler(edit_SendMessage);
+                edit.ShowDialog();
+            }
         }
         /// <summary>
         /// IP编辑对话框选择确定后发送消息的方法
@@ -179,9 +182,11 @@ namespace Win10Form
         {
             if (listView1.SelectedItems.Count > 0)
             {
-                IPv4TcpIpEdit editIp = new IPv4TcpIpEdit(listView1.SelectedItems[0]);
-                editIp.SendMessage += new IPv4TcpIpEdit.SendMessageEventHandler(edit_SendMessage);
-                editIp.ShowDialog();
+                using (IPv4TcpIpEdit editIp = new IPv4TcpIpEdit(listView1.SelectedItems[0]))
+                {
+                    editIp.SendMessage += new IPv4TcpIpEdit.SendMessageEventHandler(edit_SendMessage);
+                    editIp.ShowDialog();
+                }
             }
         }
         /// <summary>
@@ -714,13 +719,13 @@ namespace Win10Form
         protected override void WndProc(ref Message msg)
         {
             // WM_SYSCOMMAND with SC_CLOSE in WParam means close from the title bar or system menu.
-            // It is treated the same as Cancel.
+            // It is treated the same as Cancel. The low four bits of WParam belong to the system.
             const int WM_SYSCOMMAND = 274;
             const int CLOSE_FLAG = 61536;
 
             if (msg.Msg == WM_SYSCOMMAND)
             {
-                if (msg.WParam == (IntPtr)CLOSE_FLAG)
+                if (((int)msg.WParam & 0xFFF0) == CLOSE_FLAG)
                 {
                     //这里使用了深拷贝，两个对象不相互 影响
                     AllData.Instance.netWorkInfo_Temporary = AllData.Instance.netWorkInfo.Clone<NetWorkInfo>();

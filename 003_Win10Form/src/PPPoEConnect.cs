@@ -102,7 +102,8 @@ namespace Win10Form
 
 		private void chkPPPoEString_CheckedChanged(object sender, EventArgs e)
 		{
-            if (chkPPPoEString.Checked)
+            // The placeholder hint is never masked.
+            if (chkPPPoEString.Checked || txtPPPoEPassword.Text == "[你的 ISP 给你的密码]")
             {
                 txtPPPoEPassword.PasswordChar = '\0';
             }

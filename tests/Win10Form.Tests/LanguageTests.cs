@@ -76,7 +76,7 @@ namespace Win10Form.Tests
             var geshi = main.Controls.OfType<FrmShujuGeshi>().Single();
             Assert.Same(geshi, main.Controls[0]);
             string[] combos = { "cbDiyitian", "cbDuanriqi", "cbChangriqi", "cbDuanshijian", "cbChangshijian" };
-            string[] samples = { "星期日", "2017-04-05", "星期三,2017年4月5日", "上午 9:40", "上午 09:40:07" };
+            string[] samples = { "星期日", "2017-04-05", "星期三, 2017年4月5日", "上午 9:40", "上午 09:40:07" };
             for (int i = 0; i < combos.Length; i++) Edit(geshi, () => Find<ComboBox_Win10>(geshi, combos[i]).SelectedItem = samples[i]);
             geshi.Close();
 

@@ -33,9 +33,11 @@ namespace Win10Form.Controls
         public string Title
         {
             get { return title; }
-            // Setting the title does not call Invalidate, so new text shows only on the next
-            // repaint.
-            set { title = value; }
+            set
+            {
+                title = value;
+                this.Invalidate();
+            }
         }
 
         private Image image;
@@ -117,11 +119,14 @@ namespace Win10Form.Controls
             {
                 g.Clear(this.BackColor);
                 if (this.isSelect && !selectedBackColor.IsEmpty)
-                    g.FillRectangle(new SolidBrush(selectedBackColor), ClientRectangle);
+                    using (Brush brush = new SolidBrush(selectedBackColor))
+                        g.FillRectangle(brush, ClientRectangle);
                 if (this.isMove) //鼠标移动
-                    g.FillRectangle(new SolidBrush(enterBackColor.IsEmpty ? Color.FromArgb(212, 212, 212) : enterBackColor), ClientRectangle);
+                    using (Brush brush = new SolidBrush(enterBackColor.IsEmpty ? Color.FromArgb(212, 212, 212) : enterBackColor))
+                        g.FillRectangle(brush, ClientRectangle);
                 if (this.isSelect) //选中状态添加一个提醒条
-                    g.FillRectangle(new SolidBrush(Color.FromArgb(0, 120, 215)), new Rectangle(new Point(0, 8), new Size(5, Height - 16)));
+                    using (Brush brush = new SolidBrush(Color.FromArgb(0, 120, 215)))
+                        g.FillRectangle(brush, new Rectangle(new Point(0, 8), new Size(5, Height - 16)));
                 g.SmoothingMode = SmoothingMode.HighQuality;
                 int imageWidth = 0;
                 if (image != null)
@@ -130,10 +135,10 @@ namespace Win10Form.Controls
                     g.DrawImage(image, new Rectangle(this.ImageLocation, image.Size));
                     imageWidth = image.Width;
                 }
-                Font centerFont = new Font("微软雅黑", 10F, FontStyle.Regular);
                 // The text starts after the image with a gap equal to the left margin: with X 15
                 // and a 16-pixel icon it starts at 15*2+16 = 46.
-                g.DrawString(title, centerFont, new SolidBrush(Color.Black), new PointF(ImageLocation.X * 2 + imageWidth, ImageLocation.Y + 5));
+                using (Font centerFont = new Font("微软雅黑", 10F, FontStyle.Regular))
+                    g.DrawString(title, centerFont, Brushes.Black, new PointF(ImageLocation.X * 2 + imageWidth, ImageLocation.Y + 5));
                 e.Graphics.DrawImageUnscaled(b, 0, 0);
             }
         }

@@ -47,7 +47,11 @@ namespace Win10Form.Controls
         public string Title
         {
             get { return title; }
-            set { title = value; }
+            set
+            {
+                title = value;
+                this.Invalidate();
+            }
         }
 
         private string content;
@@ -59,7 +63,11 @@ namespace Win10Form.Controls
         public string Content
         {
             get { return content; }
-            set { content = value; }
+            set
+            {
+                content = value;
+                this.Invalidate();
+            }
         }
 
         private Image image;
@@ -103,7 +111,8 @@ namespace Win10Form.Controls
                 // of Enabled shows its background only one paint later.
                 g.Clear(this.BackColor);
                 if (this.isMove) //鼠标移动
-                    g.FillRectangle(new SolidBrush(mouseEnterColor), ClientRectangle);
+                    using (Brush brush = new SolidBrush(mouseEnterColor))
+                        g.FillRectangle(brush, ClientRectangle);
 
                 g.SmoothingMode = SmoothingMode.HighQuality;
                 int imageWidth = 0;
@@ -125,14 +134,17 @@ namespace Win10Form.Controls
                     BackColor = Color.White;
 
                 Font centerFont = new Font("微软雅黑", 10F, FontStyle.Regular);
-                g.DrawString(title, centerFont, new SolidBrush(forecolor), new PointF(ImageLocation.X * 2 + imageWidth, ImageLocation.Y));
+                using (Brush brush = new SolidBrush(forecolor))
+                    g.DrawString(title, centerFont, brush, new PointF(ImageLocation.X * 2 + imageWidth, ImageLocation.Y));
                 // An empty or null content skips the second line, so a title-only card leaves the
                 // lower half blank.
                 if (content != null && !content.Equals(""))
                 {
                     // The content sits 15 pixels below the title, in the same font but grey.
-                    g.DrawString(content, centerFont, new SolidBrush(Color.FromArgb(123, 123, 123)), new PointF(ImageLocation.X * 2 + imageWidth, ImageLocation.Y + 15));
+                    using (Brush brush = new SolidBrush(Color.FromArgb(123, 123, 123)))
+                        g.DrawString(content, centerFont, brush, new PointF(ImageLocation.X * 2 + imageWidth, ImageLocation.Y + 15));
                 }
+                centerFont.Dispose();
                 e.Graphics.DrawImageUnscaled(b, 0, 0);
             }
         }

@@ -42,7 +42,11 @@ namespace Win10Form.Controls
         public string Title
         {
             get { return title; }
-            set { title = value; }
+            set
+            {
+                title = value;
+                this.Invalidate();
+            }
         }
 
         private string content;
@@ -54,7 +58,11 @@ namespace Win10Form.Controls
         public string Content
         {
             get { return content; }
-            set { content = value; }
+            set
+            {
+                content = value;
+                this.Invalidate();
+            }
         }
 
         private Image image;
@@ -96,7 +104,8 @@ namespace Win10Form.Controls
             {
                 g.Clear(this.BackColor);
                 if (this.isMove) //鼠标移动
-                    g.DrawRectangle(new Pen(new SolidBrush(mouseEnterColor), 2f), new Rectangle(new Point(1, 1), new Size(Width - 3, Height - 3)));
+                    using (Pen pen = new Pen(mouseEnterColor, 2f))
+                        g.DrawRectangle(pen, new Rectangle(new Point(1, 1), new Size(Width - 3, Height - 3)));
 
                 g.SmoothingMode = SmoothingMode.HighQuality;
                 int imageHeight = 0;
@@ -110,13 +119,16 @@ namespace Win10Form.Controls
                 Font centerFont = new Font("微软雅黑", 11F, FontStyle.Regular);
                 // The title goes below the image with a gap equal to the top margin: with Y 10 and
                 // a 100-pixel image it is at 10*2+100 = 120.
-                g.DrawString(title, centerFont, new SolidBrush(forecolor), new PointF(ImageLocation.X, ImageLocation.Y * 2 + imageHeight));
+                using (Brush brush = new SolidBrush(forecolor))
+                    g.DrawString(title, centerFont, brush, new PointF(ImageLocation.X, ImageLocation.Y * 2 + imageHeight));
                 if (content != null && !content.Equals(""))
                 {
                     // Content is placed 20 pixels under the title, which is enough for one line of
                     // the 11-point font.
-                    g.DrawString(content, centerFont, new SolidBrush(Color.FromArgb(123, 123, 123)), new PointF(ImageLocation.X, ImageLocation.Y * 2 + imageHeight + 20));
+                    using (Brush brush = new SolidBrush(Color.FromArgb(123, 123, 123)))
+                        g.DrawString(content, centerFont, brush, new PointF(ImageLocation.X, ImageLocation.Y * 2 + imageHeight + 20));
                 }
+                centerFont.Dispose();
                 e.Graphics.DrawImageUnscaled(b, 0, 0);
             }
         }

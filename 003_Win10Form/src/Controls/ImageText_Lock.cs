@@ -30,7 +30,11 @@ namespace Win10Form.Controls
         public string Title
         {
             get { return title; }
-            set { title = value; }
+            set
+            {
+                title = value;
+                this.Invalidate();
+            }
         }
 
         private Image image;
@@ -92,14 +96,17 @@ namespace Win10Form.Controls
                 if (isSelect)
                 {
                     if (isMove) //鼠标移动
-                        g.FillRectangle(new SolidBrush(Color.FromArgb(132, 193, 239)), this.ClientRectangle);
+                        using (Brush brush = new SolidBrush(Color.FromArgb(132, 193, 239)))
+                            g.FillRectangle(brush, this.ClientRectangle);
                     else
-                        g.FillRectangle(new SolidBrush(Color.FromArgb(166, 216, 255)), this.ClientRectangle);
+                        using (Brush brush = new SolidBrush(Color.FromArgb(166, 216, 255)))
+                            g.FillRectangle(brush, this.ClientRectangle);
                 }
                 else
                 {
                     if (isMove) //鼠标移动
-                        g.FillRectangle(new SolidBrush(Color.FromArgb(224, 224, 224)), this.ClientRectangle);
+                        using (Brush brush = new SolidBrush(Color.FromArgb(224, 224, 224)))
+                            g.FillRectangle(brush, this.ClientRectangle);
                 }
                 g.SmoothingMode = SmoothingMode.HighQuality;
                 int imageWidth = 0;
@@ -109,11 +116,13 @@ namespace Win10Form.Controls
                     g.DrawImage(image, new Rectangle(this.ImageLocation, image.Size));
                     imageWidth = image.Width;
                 }
-                Font centerFont = new Font("微软雅黑", 11F, FontStyle.Regular);
-                Size textSize = TextRenderer.MeasureText(title, centerFont);
-                // The text is centred vertically using the measured text height: with a height of
-                // 45 and text 25 pixels tall it is at y 10.
-                g.DrawString(title, centerFont, new SolidBrush(Color.Black), new PointF(ImageLocation.X * 2 + imageWidth, (Height - textSize.Height) / 2));
+                using (Font centerFont = new Font("微软雅黑", 11F, FontStyle.Regular))
+                {
+                    Size textSize = TextRenderer.MeasureText(title, centerFont);
+                    // The text is centred vertically using the measured text height: with a height
+                    // of 45 and text 25 pixels tall it is at y 10.
+                    g.DrawString(title, centerFont, Brushes.Black, new PointF(ImageLocation.X * 2 + imageWidth, (Height - textSize.Height) / 2));
+                }
                 e.Graphics.DrawImageUnscaled(b, 0, 0);
             }
         }

@@ -87,8 +87,10 @@ namespace Win10Form.Controls
                 DateTime now = DateTime.Now;
                 // A 24-hour clock, for example 09:05, at fixed positions that suit the default
                 // size of 415x230.
-                g.DrawString(now.ToString("HH:mm"), new Font("微软雅黑", 30F, FontStyle.Regular), new SolidBrush(Color.White), new PointF(10, 125));
-                g.DrawString(now.Month.ToString() + "月" + now.Day.ToString() + "日," + DayOfWeekGet(now.DayOfWeek), new Font("微软雅黑", 12F, FontStyle.Regular), new SolidBrush(Color.White), new PointF(10, 175));
+                using (Font timeFont = new Font("微软雅黑", 30F, FontStyle.Regular))
+                    g.DrawString(now.ToString("HH:mm"), timeFont, Brushes.White, new PointF(10, 125));
+                using (Font dateFont = new Font("微软雅黑", 12F, FontStyle.Regular))
+                    g.DrawString(now.Month.ToString() + "月" + now.Day.ToString() + "日," + DayOfWeekGet(now.DayOfWeek), dateFont, Brushes.White, new PointF(10, 175));
                 e.Graphics.DrawImageUnscaled(b, 0, 0);
             }
         }

@@ -29,10 +29,12 @@ namespace Win10Form.Controls
                 g.Clear(this.BackColor);
                 if (this.isMove) //鼠标移动
                 {
-                    g.FillRectangle(new SolidBrush(Color.FromArgb(220, 235, 244)), ClientRectangle);
+                    using (Brush brush = new SolidBrush(Color.FromArgb(220, 235, 244)))
+                        g.FillRectangle(brush, ClientRectangle);
                     // The border rectangle is shrunk by 1 so that its right and bottom edges stay
                     // inside the control.
-                    g.DrawRectangle(new Pen(new SolidBrush(Color.FromArgb(109, 189, 228)), 1f), new Rectangle(0, 0, Width - 1, Height - 1));
+                    using (Pen pen = new Pen(Color.FromArgb(109, 189, 228), 1f))
+                        g.DrawRectangle(pen, new Rectangle(0, 0, Width - 1, Height - 1));
                 }
                 g.SmoothingMode = SmoothingMode.HighQuality;
                 StringFormat format = new StringFormat();
@@ -41,7 +43,9 @@ namespace Win10Form.Controls
                 // its full width; lines wrap at 500 pixels.
                 Size mSize = Size.Round(g.MeasureString(this.Text, this.Font, 500, format));
 
-                g.DrawString(this.Text, Font, new SolidBrush(Color.FromArgb(30, 57, 91)), (this.Width - mSize.Width) / 2, (this.Height - mSize.Height) / 2);
+                using (Brush brush = new SolidBrush(Color.FromArgb(30, 57, 91)))
+                    g.DrawString(this.Text, Font, brush, (this.Width - mSize.Width) / 2, (this.Height - mSize.Height) / 2);
+                format.Dispose();
                 e.Graphics.DrawImageUnscaled(b, 0, 0);
             }
         }

@@ -1,5 +1,6 @@
 using System.ComponentModel;
 using System;
+using System.Runtime.CompilerServices;
 
 namespace Win10Form.Model
 {
@@ -8,11 +9,11 @@ namespace Win10Form.Model
         public event PropertyChangedEventHandler PropertyChanged;
 
         /// <summary>
-        /// Every setter calls this with no argument, so name stays null. A null property name tells
-        /// Windows Forms binding that all properties changed, and each change refreshes every bound
-        /// control. The null-conditional call means nothing happens when no handler is attached.
+        /// Every setter calls this with no argument, so name is the setter's property name and
+        /// only the controls bound to that property refresh. The null-conditional call means
+        /// nothing happens when no handler is attached.
         /// </summary>
-        protected void OnPropertyChanged(string name = null)
+        protected void OnPropertyChanged([CallerMemberName] string name = null)
         {
             PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(name));
         }

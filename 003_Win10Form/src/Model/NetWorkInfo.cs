@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.Runtime.CompilerServices;
 
 namespace Win10Form.Model {
     /// <summary>
@@ -11,12 +12,10 @@ namespace Win10Form.Model {
         public event PropertyChangedEventHandler PropertyChanged;
 
         /// <summary>
-        /// There is no CallerMemberName attribute here, so a bare OnPropertyChanged() sends a null
-        /// property name. Binding listeners take a null name to mean that every property changed.
-        /// So most setters make the screen reread the whole object. Only the setters that pass a
-        /// string literal refresh a single property.
+        /// A bare OnPropertyChanged() sends the calling property's name (CallerMemberName), so a
+        /// setter refreshes only the controls bound to its own property.
         /// </summary>
-        protected void OnPropertyChanged(string name = null) {
+        protected void OnPropertyChanged([CallerMemberName] string name = null) {
             // The null-conditional call skips raising the event when nothing is subscribed, so
             // setting values before the form binds does not throw.
             PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(name));
@@ -750,8 +749,7 @@ namespace Win10Form.Model {
             set {
                 ipv4_Automatic = value;
                 // The backing field is written directly, so Ipv4_AutomaticDNS gets its own change
-                // event by name: bindings that ignore the null-name event below (Mono's) still
-                // refresh it.
+                // event by name: the event below names only Ipv4_Automatic.
                 if (value) {
                     ipv4_AutomaticDNS = value;
                     Ipv4_AutomaticDNSChanged?.Invoke(this, EventArgs.Empty);
@@ -871,8 +869,7 @@ namespace Win10Form.Model {
         /// IP地址
         /// </summary>
         public string Ipv4_BackIpAddress {
-            // Every alternate-configuration address reads null or "" as "-1.-1.-1.-1". Their
-            // setters raise the null-name event, so each change refreshes the whole screen.
+            // Every alternate-configuration address reads null or "" as "-1.-1.-1.-1".
             get => string.IsNullOrEmpty(ipv4_BackIpAddress) ? "-1.-1.-1.-1" : ipv4_BackIpAddress;
             set {
                 ipv4_BackIpAddress = value;

@@ -1,4 +1,5 @@
 using System.ComponentModel;
+using System.Runtime.CompilerServices;
 
 namespace Win10Form.Model
 {
@@ -12,11 +13,10 @@ namespace Win10Form.Model
         public event PropertyChangedEventHandler PropertyChanged;
 
         /// <summary>
-        /// Setters call this with no argument, so the event carries a null property name. Bound
-        /// listeners read a null name as "every property changed" and re-read all bound properties,
-        /// not just the one set.
+        /// Setters call this with no argument, so the event carries the setter's property name and
+        /// bound listeners re-read only the property set.
         /// </summary>
-        protected void OnPropertyChanged(string name = null)
+        protected void OnPropertyChanged([CallerMemberName] string name = null)
         {
             // The null-conditional reads the delegate once, so a handler detaching on another
             // thread between the check and the call cannot cause a NullReferenceException. With no

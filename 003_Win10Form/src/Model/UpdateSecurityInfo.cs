@@ -1,4 +1,5 @@
 using System.ComponentModel;
+using System.Runtime.CompilerServices;
 
 namespace Win10Form.Model
 {
@@ -12,10 +13,10 @@ namespace Win10Form.Model
         public event PropertyChangedEventHandler PropertyChanged;
 
         /// <summary>
-        /// Called without a name, this raises the event with a null property name. Listeners then
-        /// refresh every bound property of this object after any single change.
+        /// Called without a name, this raises the event with the calling property's name, so
+        /// listeners refresh only that property.
         /// </summary>
-        protected void OnPropertyChanged(string name = null)
+        protected void OnPropertyChanged([CallerMemberName] string name = null)
         {
             // The delegate is read once before invoking, so the call is skipped when no handler is
             // attached and does not throw if the last handler detaches concurrently.

@@ -34,10 +34,10 @@ namespace Win10Form.UserControls
         {
             int ugouDefaultWidth = 600;
             int ptuTopDefautWidth = 260;
-            // Both panels sit side by side only when the room beyond 600 px is more than 260 px.
-            // Then the left panel takes the rest minus a 30 px gap. For example, an 877 px flow
-            // panel gives 877 - 260 - 30 = 587.
-            if ((this.flpMain.Width - ugouDefaultWidth) > ptuTopDefautWidth)
+            // Both panels sit side by side only when the room beyond 600 px and the 30 px gap is
+            // more than 260 px. Then the left panel takes the rest minus that gap. For example, an
+            // 877 px flow panel gives 877 - 260 - 30 = 587.
+            if ((this.flpMain.Width - ugouDefaultWidth - 30) > ptuTopDefautWidth)
             {
                 this.panMainRight.Width = ptuTopDefautWidth;
                 this.panMain.Width = this.flpMain.Width - this.panMainRight.Width - 30;

@@ -19,7 +19,7 @@ namespace Win10Form.UserControls {
 			int panMainRightWidthMax = 260;
 			// Columns sit side by side only when flpMain is wider than 789 (529 + 260). For
 			// example, a width of 877 gives a 260 right column and a 587 main column.
-			if (this.flpMain.Width - panMainWidthMin > panMainRightWidthMax) {
+			if (this.flpMain.Width - panMainWidthMin - 30 > panMainRightWidthMax) {
 				this.panMainRight.Width = panMainRightWidthMax;
 				this.panMain.Width = this.flpMain.Width - this.panMainRight.Width - 30;
 				this.flpMain.Height = this.panMain.Height + 10;

@@ -12,7 +12,7 @@ namespace Win10Form.UserControls {
 			int panMainRightWidthMax = 260;
 			// This is the same reflow as the wireless page. Below 789 wide, both columns keep
 			// fixed widths and wrap onto separate rows.
-			if (this.flpMain.Width - panMainWidthMin > panMainRightWidthMax) {
+			if (this.flpMain.Width - panMainWidthMin - 30 > panMainRightWidthMax) {
 				this.panMainRight.Width = panMainRightWidthMax;
 				this.panMain.Width = this.flpMain.Width - this.panMainRight.Width - 30;
 				this.flpMain.Height = this.panMain.Height + 10;

@@ -75,11 +75,11 @@ namespace Win10Form.UserControls
         /// <summary>
         /// Each column keeps a minimum width. When the flow panel has room beyond both minimums,
         /// the right column stays at 260 and the left takes the rest less 30. For example, 877 -
-        /// 529 = 348 &gt; 260, so the left width is 877 - 260 - 30 = 587.
+        /// 529 - 30 = 318 &gt; 260, so the left width is 877 - 260 - 30 = 587.
         /// </summary>
         private void ucYuyan_SizeChanged(object sender, EventArgs e)
         {
-            if ((this.flpMain.Width - this.leftMinWidth) > this.rightMinWidth)
+            if ((this.flpMain.Width - this.leftMinWidth - 30) > this.rightMinWidth)
             {
                 this.panMainRight.Width = this.rightMinWidth;
                 this.panMain.Width = this.flpMain.Width - this.panMainRight.Width - 30;

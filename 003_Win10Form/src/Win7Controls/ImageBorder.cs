@@ -90,7 +90,8 @@ namespace Win10Form.Win7Controls
                     {
                         // The outline is inset by 2 px so the 2-px pen stays inside the control.
                         // For example, a 100x60 control gets a rectangle at (2,2) sized 96x56.
-                        g.DrawRectangle(new Pen(new SolidBrush(Color.Gray), 2), new Rectangle(ClientRectangle.X + 2, ClientRectangle.Y + 2, ClientRectangle.Width - 4, ClientRectangle.Height - 4));
+                        using (Pen pen = new Pen(Color.Gray, 2))
+                            g.DrawRectangle(pen, new Rectangle(ClientRectangle.X + 2, ClientRectangle.Y + 2, ClientRectangle.Width - 4, ClientRectangle.Height - 4));
                     }
                     g.SmoothingMode = SmoothingMode.HighQuality;
                     int imgWidth = 0;

@@ -173,14 +173,15 @@ namespace Win10Form.Win7Controls
             Brush secondBrush = new SolidBrush(isSelect ? Color.White : SecondLineTxtColor);
             // The first line is drawn 3 points larger than Font. Its left edge is ImageLocation.X
             // + ImageSize.Width + 5; with the defaults that is 5 + 25 + 5 = 35.
-            g.DrawString(FirstLineTxt, new Font(this.Font.FontFamily, this.Font.Size+3, FontStyle.Regular), firstBrush, new PointF(ImageLocation.X + ImageSize.Width + 5, TextSpacing));
+            Font firstFont = new Font(this.Font.FontFamily, this.Font.Size + 3, FontStyle.Regular);
+            g.DrawString(FirstLineTxt, firstFont, firstBrush, new PointF(ImageLocation.X + ImageSize.Width + 5, TextSpacing));
             StringFormat format = new StringFormat();
             format.FormatFlags = StringFormatFlags.MeasureTrailingSpaces;
 
-            // The height comes from this.Font, not from the enlarged font used to draw the first
-            // line. Text wider than 500 px wraps, which adds to the height. MeasureTrailingSpaces
-            // counts trailing blanks in the measurement.
-            Size firstTextSize = Size.Round(g.MeasureString(FirstLineTxt, this.Font, 500, format));
+            // The height comes from the enlarged font used to draw the first line. Text wider than
+            // 500 px wraps, which adds to the height. MeasureTrailingSpaces counts trailing blanks
+            // in the measurement.
+            Size firstTextSize = Size.Round(g.MeasureString(FirstLineTxt, firstFont, 500, format));
 
             // The second line starts below the first: TextSpacing + the first line's measured
             // height + 3. For example, with TextSpacing 5 and a height of 12, it starts at y = 20.
@@ -191,9 +192,11 @@ namespace Win10Form.Win7Controls
             {
                 // The width and height are reduced by 1 so the right and bottom edges of the 1-px
                 // outline fall inside the client area.
-                g.DrawRectangle(new Pen(new SolidBrush(Color.FromArgb(229, 229, 229)), 1), new Rectangle(this.ClientRectangle.X, this.ClientRectangle.Y, this.ClientRectangle.Width - 1, this.ClientRectangle.Height - 1));
+                using (Pen pen = new Pen(Color.FromArgb(229, 229, 229), 1))
+                    g.DrawRectangle(pen, new Rectangle(this.ClientRectangle.X, this.ClientRectangle.Y, this.ClientRectangle.Width - 1, this.ClientRectangle.Height - 1));
             }
 
+            firstFont.Dispose();
             firstBrush.Dispose();
             secondBrush.Dispose();
             format.Dispose();

@@ -184,7 +184,8 @@ namespace Win10Form.Win7Controls
             Brush threeBrush = new SolidBrush(ThirdLineTxtColor);
             // The first line is bold at the same point size as Font, so its measured height in
             // regular Font stays close to the drawn height.
-            g.DrawString(FirstLineTxt, new Font(this.Font.FontFamily, this.Font.Size,FontStyle.Bold), firstBrush, new PointF(ImageLocation.X + ImageSize.Width + 5, TextSpacing));
+            Font firstFont = new Font(this.Font.FontFamily, this.Font.Size, FontStyle.Bold);
+            g.DrawString(FirstLineTxt, firstFont, firstBrush, new PointF(ImageLocation.X + ImageSize.Width + 5, TextSpacing));
             StringFormat format = new StringFormat();
             format.FormatFlags = StringFormatFlags.MeasureTrailingSpaces;
 
@@ -208,6 +209,7 @@ namespace Win10Form.Win7Controls
                 g.DrawRectangle(System.Drawing.Pens.Black, new Rectangle(this.ClientRectangle.X, this.ClientRectangle.Y, this.ClientRectangle.Width - 1, this.ClientRectangle.Height - 1));
             }
 
+            firstFont.Dispose();
             firstBrush.Dispose();
             secondBrush.Dispose();
             threeBrush.Dispose();
