@@ -9,7 +9,7 @@ namespace Win10Form.Controls
 {
     /// <summary>
     /// Icon with a first text line and a second text that wraps into several lines; the lines are
-    /// split by Re and kept in SpltChars.
+    /// split by SplitSecondLine and kept in secondLines.
     /// </summary>
     public class ImageTextMixing : Control
     {
@@ -46,7 +46,7 @@ namespace Win10Form.Controls
             set
             {
                 secondLineTxt = value;
-                Re();
+                SplitSecondLine();
                 this.Invalidate();
             }
         }
@@ -63,7 +63,7 @@ namespace Win10Form.Controls
             set
             {
                 image = value;
-                Re();
+                SplitSecondLine();
                 this.Invalidate();
             }
         }
@@ -81,7 +81,7 @@ namespace Win10Form.Controls
             set
             {
                 imageLocation = value;
-                Re();
+                SplitSecondLine();
                 this.Invalidate();
             }
         }
@@ -92,7 +92,7 @@ namespace Win10Form.Controls
         /// The wrapped lines of the second text, computed whenever the text, the image or the size
         /// changes, and read during painting.
         /// </summary>
-        List<string> SpltChars = new List<string>();
+        List<string> secondLines = new List<string>();
 
         private bool isMove = false;
 
@@ -127,14 +127,14 @@ namespace Win10Form.Controls
                 Size SecondSize = new Size(0, SecondFont.Height);
 
                 //计算前面的总高度
-                int nums = 0;
+                int lineOffset = 0;
 
                 Brush secondBrush = new SolidBrush(Color.FromArgb(102, 102, 102));
-                for (int i = 0; i < SpltChars.Count; i++)
+                for (int i = 0; i < secondLines.Count; i++)
                 {
-                    g.DrawString(SpltChars[i], SecondFont, secondBrush, new PointF(ImageLocation.X * 2 + imageWidth, ImageLocation.Y + firstSize.Height + 1 + nums));
+                    g.DrawString(secondLines[i], SecondFont, secondBrush, new PointF(ImageLocation.X * 2 + imageWidth, ImageLocation.Y + firstSize.Height + 1 + lineOffset));
                     // Every wrapped line moves down by one measured line height plus 1 pixel.
-                    nums += SecondSize.Height + 1;
+                    lineOffset += SecondSize.Height + 1;
                 }
                 secondBrush.Dispose();
                 firstFont.Dispose();
@@ -148,19 +148,19 @@ namespace Win10Form.Controls
         /// Removes one character at a time from the end until the text fits the width, recursing
         /// once per character removed.
         /// </summary>
-        private void GetHe(ref string name, ref List<string> Names, int width)
+        private void GetHe(ref string text, ref List<string> lines, int width)
         {
-            float nameWidth;
+            float textWidth;
             using (Graphics g = this.CreateGraphics())
-                nameWidth = g.MeasureString(name, SecondFont).Width;
-            if (nameWidth > width)
+                textWidth = g.MeasureString(text, SecondFont).Width;
+            if (textWidth > width)
             {
-                name = name.Remove(name.Length - 1, 1);
-                GetHe(ref name, ref Names, width);
+                text = text.Remove(text.Length - 1, 1);
+                GetHe(ref text, ref lines, width);
             }
         }
 
-        private void Re()
+        private void SplitSecondLine()
         {
 
             int imageWidth = 0;
@@ -175,10 +175,10 @@ namespace Win10Form.Controls
                 // and 10 pixels; when this is zero or less, the old lines are kept.
                 int width = this.Width - imageWidth - imageLocation.X - 10;
                 if (width > 0)
-                    SpltChars = SpltChar(secondLineTxt, width);
+                    secondLines = SplitLines(secondLineTxt, width);
             }
             else
-                SpltChars.Clear();
+                secondLines.Clear();
         }
 
 
@@ -186,21 +186,21 @@ namespace Win10Form.Controls
         /// Splits a too-wide text: the first line is the longest prefix that fits, and every later
         /// line has a fixed character count taken from that first line.
         /// </summary>
-        private void GetBranch(ref List<string> Names, string name, int width)
+        private void GetBranch(ref List<string> lines, string text, int width)
         {
 
-            float nameWidth;
+            float textWidth;
             using (Graphics g = this.CreateGraphics())
-                nameWidth = g.MeasureString(name, SecondFont).Width;
-            if (nameWidth > width)
+                textWidth = g.MeasureString(text, SecondFont).Width;
+            if (textWidth > width)
             {
-                string hname = name;
-                GetHe(ref hname, ref Names, width);
-                Names.Add(hname);
+                string hname = text;
+                GetHe(ref hname, ref lines, width);
+                lines.Add(hname);
 
-                if (Names.Count > 0 && Names[0] != name)
+                if (lines.Count > 0 && lines[0] != text)
                 {
-                    string hestr = Names[0];
+                    string hestr = lines[0];
 
                     // Spaces and full-width brackets in the first line are given extra weight,
                     // which shortens the fixed length of the following lines; the result always
@@ -210,30 +210,29 @@ namespace Win10Form.Controls
                     int fanzhuanlen = Math.Max(1, hestr.Length - hexiangXlength);
 
 
-                    int len = Names[0].Length;
+                    int len = lines[0].Length;
                     // Whole chunks are added while one more still fits inside the text; the
                     // remainder becomes the last line.
-                    while (len + fanzhuanlen < name.Length)
+                    while (len + fanzhuanlen < text.Length)
                     {
-                        string str2 = name.Substring(len, fanzhuanlen);
-                        Names.Add(str2);
+                        lines.Add(text.Substring(len, fanzhuanlen));
                         len = len + fanzhuanlen;
                     }
 
-                    Names.Add(name.Substring(len, name.Length - len));
+                    lines.Add(text.Substring(len, text.Length - len));
                 }
             }
             else
             {
-                Names.Add(name);
+                lines.Add(text);
             }
         }
 
-        private List<string> SpltChar(string text, int width)
+        private List<string> SplitLines(string text, int width)
         {
-            List<string> Names = new List<string>();
-            GetBranch(ref Names, text, width);
-            return Names;
+            List<string> lines = new List<string>();
+            GetBranch(ref lines, text, width);
+            return lines;
         }
 
         protected override void OnMouseEnter(EventArgs e)
@@ -258,7 +257,7 @@ namespace Win10Form.Controls
         protected override void OnSizeChanged(EventArgs e)
         {
             base.OnSizeChanged(e);
-            Re();
+            SplitSecondLine();
             this.Invalidate();
         }
     }
