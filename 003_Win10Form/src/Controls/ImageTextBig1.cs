@@ -115,11 +115,10 @@ namespace Win10Form.Controls
                     g.DrawImage(image, new Rectangle(this.ImageLocation, image.Size));
                     imageHeight = image.Height;
                 }
-                Color forecolor = this.ForeColor;
                 Font centerFont = new Font("微软雅黑", 11F, FontStyle.Regular);
                 // The title goes below the image with a gap equal to the top margin: with Y 10 and
                 // a 100-pixel image it is at 10*2+100 = 120.
-                using (Brush brush = new SolidBrush(forecolor))
+                using (Brush brush = new SolidBrush(this.ForeColor))
                     g.DrawString(title, centerFont, brush, new PointF(ImageLocation.X, ImageLocation.Y * 2 + imageHeight));
                 if (content != null && !content.Equals(""))
                 {
