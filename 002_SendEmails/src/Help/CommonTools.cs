@@ -62,10 +62,10 @@ namespace SendEmails.Help
             }
             else
             {
-                byte[] rawData = System.Text.Encoding.UTF8.GetBytes(rawString.ToString());
+                byte[] rawData = System.Text.Encoding.UTF8.GetBytes(rawString);
                 byte[] zippedData = Compress(rawData);
                 // Base64 keeps the compressed bytes storable as text in a UTF-8 file.
-                return (string)(Convert.ToBase64String(zippedData));
+                return Convert.ToBase64String(zippedData);
             }
         }
         /// <summary> 解压GZip</summary>       
@@ -79,8 +79,8 @@ namespace SendEmails.Help
             else
             {
                 // Input must be valid Base64 of gzip data, or this throws.
-                byte[] zippedData = Convert.FromBase64String(zippedString.ToString());
-                return (string)(System.Text.Encoding.UTF8.GetString(Decompress(zippedData)));
+                byte[] zippedData = Convert.FromBase64String(zippedString);
+                return System.Text.Encoding.UTF8.GetString(Decompress(zippedData));
             }
         }
         #endregion
