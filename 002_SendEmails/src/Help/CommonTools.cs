@@ -183,7 +183,7 @@ namespace SendEmails.Help
             // throws.
             if (string.IsNullOrEmpty(str))
                 return null;
-            Byte[] toEncryptArray = Convert.FromBase64String(str);
+            Byte[] toDecryptArray = Convert.FromBase64String(str);
 
             RijndaelManaged rm = new RijndaelManaged
             {
@@ -193,7 +193,7 @@ namespace SendEmails.Help
             };
 
             ICryptoTransform cTransform = rm.CreateDecryptor();
-            Byte[] resultArray = cTransform.TransformFinalBlock(toEncryptArray, 0, toEncryptArray.Length);
+            Byte[] resultArray = cTransform.TransformFinalBlock(toDecryptArray, 0, toDecryptArray.Length);
 
             return Encoding.UTF8.GetString(resultArray);
         }
