@@ -11,8 +11,7 @@ namespace SendEmails.Help
     {
         public static void ListAddFormat(this List<string> list, string format, object arg0)
         {
-            string str = string.Format(format, arg0);
-            list.Add(str);
+            list.Add(string.Format(format, arg0));
         }
 
         /// <summary>
@@ -21,8 +20,7 @@ namespace SendEmails.Help
         /// </summary>
         public static void WriteLineAesEncrypt(this StreamWriter stream, string format, object arg0)
         {
-            string str = string.Format(format, arg0);
-            stream.WriteLine(SendEmails.Help.CommonTools.AesEncrypt(str));
+            stream.WriteLine(SendEmails.Help.CommonTools.AesEncrypt(string.Format(format, arg0)));
         }
     }
 }

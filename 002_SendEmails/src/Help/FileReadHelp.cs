@@ -66,8 +66,7 @@ namespace SendEmails.Help
 
                 // The list is binary-serialized, Base64-encoded, gzipped and Base64-encoded again.
                 // ReadTxtContent reverses these steps in the opposite order.
-                string zipStr = CommonTools.GzipCompressString(CommonTools.Serialize(list));
-                File.WriteAllText(path, zipStr, Encoding.UTF8);
+                File.WriteAllText(path, CommonTools.GzipCompressString(CommonTools.Serialize(list)), Encoding.UTF8);
             }
             catch (Exception ex)
             {
