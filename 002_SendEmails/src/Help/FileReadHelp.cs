@@ -106,11 +106,11 @@ namespace SendEmails.Help
                         {
                             string[] strArray = fieldValue.Split(new[] { '■' }, 2);
                             fieldValue = strArray[0].Trim();
-                            string fieldValu2 = strArray[1];
-                            FieldInfo _field = t.GetType().GetField("general_MailAutoContact", BindingFlags.NonPublic | BindingFlags.Instance);
-                            if (_field != null && _field.FieldType == typeof(string))
+                            string contact = strArray[1];
+                            FieldInfo contactField = t.GetType().GetField("general_MailAutoContact", BindingFlags.NonPublic | BindingFlags.Instance);
+                            if (contactField != null && contactField.FieldType == typeof(string))
                             {
-                                _field.SetValue(t, fieldValu2);
+                                contactField.SetValue(t, contact);
                             }
                         }
 
@@ -133,18 +133,18 @@ namespace SendEmails.Help
                         }
                         else if (field.FieldType == typeof(bool))
                         {
-                            int wsb = 0;
+                            int intValue = 0;
                             // A numeric value gives true only for "1", so "2" gives false.
                             // Non-numeric values fall back to "True" or "False", and anything else
                             // leaves the field unchanged.
-                            if (int.TryParse(fieldValue, out wsb))
+                            if (int.TryParse(fieldValue, out intValue))
                             {
                                 field.SetValue(t, fieldValue == "1");
                             }
                             else
                             {
-                                bool bo;
-                                if (bool.TryParse(fieldValue, out bo))
+                                bool boolValue;
+                                if (bool.TryParse(fieldValue, out boolValue))
                                 {
                                     field.SetValue(t, Convert.ToBoolean(fieldValue));
                                 }
