@@ -4,7 +4,7 @@ namespace SendEmails.Controls {
   #region Enumerations
 
   /// <summary>
-  /// How doe the mouse cursor relates to the given column header?
+  /// How the mouse cursor relates to the control: normal, hovering or pressed.
   /// </summary>
   public enum eHitCode {
     /// <summary>
