@@ -7,8 +7,8 @@ namespace Win10Form.UserControls {
 			this.InitializeComponent();
 			// Each switch's IsSelect is bound to the shared network state object, so a change on
 			// either side is reflected on the other.
-			this.sbt_WlanEnable.DataBindings.Add("IsSelect", (object)AllData.Instance.netWorkInfo, "WlanEnable");
-			this.sbt_WlanOnlineRegistration.DataBindings.Add("IsSelect", (object)AllData.Instance.netWorkInfo, "WlanOnlineRegistration");
+			this.sbt_WlanEnable.DataBindings.Add("IsSelect", AllData.Instance.netWorkInfo, "WlanEnable");
+			this.sbt_WlanOnlineRegistration.DataBindings.Add("IsSelect", AllData.Instance.netWorkInfo, "WlanOnlineRegistration");
 		}
 
 		private void label4_Click(object sender, System.EventArgs e) {
