@@ -32,14 +32,14 @@ namespace Win10Form.UserControls
 
         private void ucBohao_SizeChanged(object sender, EventArgs e)
         {
-            int ugouDefaultWidth = 600;
-            int ptuTopDefautWidth = 260;
+            int leftDefaultWidth = 600;
+            int rightDefaultWidth = 260;
             // Both panels sit side by side only when the room beyond 600 px and the 30 px gap is
             // more than 260 px. Then the left panel takes the rest minus that gap. For example, an
             // 877 px flow panel gives 877 - 260 - 30 = 587.
-            if ((this.flpMain.Width - ugouDefaultWidth - 30) > ptuTopDefautWidth)
+            if ((this.flpMain.Width - leftDefaultWidth - 30) > rightDefaultWidth)
             {
-                this.panMainRight.Width = ptuTopDefautWidth;
+                this.panMainRight.Width = rightDefaultWidth;
                 this.panMain.Width = this.flpMain.Width - this.panMainRight.Width - 30;
                 this.flpMain.Height = this.panMain.Height + 10;
             }
@@ -47,37 +47,35 @@ namespace Win10Form.UserControls
             {
                 // When the page is narrower, both panels keep their default widths. The flow panel
                 // then wraps the right panel below the left one.
-                this.panMain.Width = ugouDefaultWidth;
-                this.panMainRight.Width = ptuTopDefautWidth;
+                this.panMain.Width = leftDefaultWidth;
+                this.panMainRight.Width = rightDefaultWidth;
             }
         }
 
         private void labelC1_Click(object sender, EventArgs e)
         {
-            FormCollection frmCLT = Application.OpenForms;
+            FormCollection forms = Application.OpenForms;
             // Looks the window up by its form name, so only one instance opens.
-            if (frmCLT["ConnectList"] != null)
+            if (forms["ConnectList"] != null)
             {
-                frmCLT["ConnectList"].Activate();
+                forms["ConnectList"].Activate();
             }
             else
             {
-                ConnectList frmav = new ConnectList();
-                frmav.Show();
+                new ConnectList().Show();
             }
         }
 
         private void Lbl_Connect_Click(object sender, EventArgs e)
         {
-            FormCollection frmCLT = Application.OpenForms;
-            if (frmCLT["SettingConnect"] != null)
+            FormCollection forms = Application.OpenForms;
+            if (forms["SettingConnect"] != null)
             {
-                frmCLT["SettingConnect"].Activate();
+                forms["SettingConnect"].Activate();
             }
             else
             {
-                SettingConnect frmav = new SettingConnect();
-                frmav.Show();
+                new SettingConnect().Show();
             }
 
         }

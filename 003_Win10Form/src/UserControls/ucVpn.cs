@@ -70,8 +70,7 @@ namespace Win10Form.UserControls
             }
             else
             {
-                ConnectList f = new ConnectList();
-                f.Show();
+                new ConnectList().Show();
             }
         }
 
@@ -81,11 +80,11 @@ namespace Win10Form.UserControls
             // hosted that way, the click does nothing.
             if (this.Parent != null && this.Parent.Parent!=null && this.Parent.Parent is Form)
             {
-                Form ft = this.Parent.Parent as Form;
+                Form form = this.Parent.Parent as Form;
                 ucVpnAdd uc = new ucVpnAdd();
-                uc.Size = ft.Size;
+                uc.Size = form.Size;
                 uc.Anchor = AnchorStyles.Left | AnchorStyles.Right | AnchorStyles.Top | AnchorStyles.Bottom;
-                ft.Controls.Add(uc);
+                form.Controls.Add(uc);
                 uc.BringToFront();
             }
         }
