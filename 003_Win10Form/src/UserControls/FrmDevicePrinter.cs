@@ -6,7 +6,7 @@ namespace Win10Form.UserControls {
 	public partial class FrmDevicePrinter : Form {
 		public FrmDevicePrinter() {
 			this.InitializeComponent();
-			// Each control is bound to its setting, so a change is saved to the data file at once.
+			// The label only shows the printer name set in FrmAddPrinter, so its binding never writes back.
 			this.lbl_PrintNameSetup.DataBindings.Add("Text", AllData.Instance.FacilityInfo, "PrintNameSetup", true, DataSourceUpdateMode.Never);
 		}
 	}
