@@ -43,18 +43,18 @@ namespace Win10Form.UpdateSecurity
         private void ImageText2_Click(object sender, EventArgs e)
         {
             // Clicks from anything other than an ImageText are ignored.
-            var I = sender as ImageText;
-            if (I != null)
+            var item = sender as ImageText;
+            if (item != null)
             {
-                I.Focus();
+                item.Focus();
                 // Only one section panel is shown at a time, and each new one is docked to fill
                 // PnlRq.
                 this.PnlRq.Controls.ClearAndDispose();
-                this.LblTitle.Text = I.Title;
+                this.LblTitle.Text = item.Title;
                 // Sections are told apart by a substring of Title, checked in this order, and the
                 // first match wins. Renaming a Title in the designer can send it to another panel
                 // or to none, which leaves the panel empty after the Clear above.
-                if (I.Title.Contains("更新"))
+                if (item.Title.Contains("更新"))
                 {
                     this.PnlRq.Controls.Add(new WindowsUpdateUser
                     {
@@ -62,7 +62,7 @@ namespace Win10Form.UpdateSecurity
                     });
                     return;
                 }
-                if (I.Title.Contains("优化"))
+                if (item.Title.Contains("优化"))
                 {
                     this.PnlRq.Controls.Add(new OptimizeUser
                     {
@@ -70,7 +70,7 @@ namespace Win10Form.UpdateSecurity
                     });
                     return;
                 }
-                if (I.Title.Contains("安全中心"))
+                if (item.Title.Contains("安全中心"))
                 {
                     this.PnlRq.Controls.Add(new SecurityCenterUser
                     {
@@ -78,7 +78,7 @@ namespace Win10Form.UpdateSecurity
                     });
                     return;
                 }
-                if (I.Title.Contains("备份"))
+                if (item.Title.Contains("备份"))
                 {
                     this.PnlRq.Controls.Add(new BackupsUser
                     {
@@ -86,7 +86,7 @@ namespace Win10Form.UpdateSecurity
                     });
                     return;
                 }
-                if (I.Title.Contains("疑难解答"))
+                if (item.Title.Contains("疑难解答"))
                 {
                     this.PnlRq.Controls.Add(new TroubleUser
                     {
@@ -94,7 +94,7 @@ namespace Win10Form.UpdateSecurity
                     });
                     return;
                 }
-                if (I.Title.Contains("恢复"))
+                if (item.Title.Contains("恢复"))
                 {
                     this.PnlRq.Controls.Add(new RecoverUser
                     {
@@ -102,7 +102,7 @@ namespace Win10Form.UpdateSecurity
                     });
                     return;
                 }
-                if (I.Title.Contains("激活"))
+                if (item.Title.Contains("激活"))
                 {
                     this.PnlRq.Controls.Add(new ActivateUser
                     {
@@ -110,7 +110,7 @@ namespace Win10Form.UpdateSecurity
                     });
                     return;
                 }
-                if (I.Title.Contains("设备"))
+                if (item.Title.Contains("设备"))
                 {
                     this.PnlRq.Controls.Add(new MyEquipmentUser
                     {
@@ -118,7 +118,7 @@ namespace Win10Form.UpdateSecurity
                     });
                     return;
                 }
-                if (I.Title.Contains("开发者"))
+                if (item.Title.Contains("开发者"))
                 {
                     this.PnlRq.Controls.Add(new DeveloperUser
                     {
@@ -126,7 +126,7 @@ namespace Win10Form.UpdateSecurity
                     });
                     return;
                 }
-                if (I.Title.Contains("预览"))
+                if (item.Title.Contains("预览"))
                 {
                     this.PnlRq.Controls.Add(new PreviewUser
                     {
