@@ -37,15 +37,15 @@ namespace Win10Form.Language
                 // Only '+' separates entries. A single entry that matches neither name leaves both
                 // flags off. Any two entries turn on both, whatever they say. Three or more turn
                 // on neither.
-                var str = value.Split('+');
-                if(str.Length==1)
+                var entries = value.Split('+');
+                if(entries.Length==1)
                 {
-                    if (str[0].Equals("微软拼音"))
+                    if (entries[0].Equals("微软拼音"))
                         PinyinEnable = true;
-                    else if (str[0].Equals("微软五笔"))
+                    else if (entries[0].Equals("微软五笔"))
                         WubiEnable = true;
                 }
-                else if (str.Length == 2)
+                else if (entries.Length == 2)
                 {
                     PinyinEnable = true;
                     WubiEnable = true;
@@ -85,22 +85,22 @@ namespace Win10Form.Language
 
         private void FrmYuyanxuanxiang_SizeChanged(object sender, EventArgs e)
         {
-            int min = 529;
-            int p = 260;
+            int mainMinWidth = 529;
+            int rightWidth = 260;
             // A wide list gets a fixed 260-px right column and the rest minus a 30-px gutter for
             // the main panel. For example, a width of 1090 leaves 561 over the 529 minimum, so the
             // main panel gets 1090-260-30=800. Narrower widths pin the main panel at 529 and let
             // the list scroll.
-            if (flpMain.Width- min >p)
+            if (flpMain.Width- mainMinWidth >rightWidth)
             {
               
-                panMainRight.Width =p;
+                panMainRight.Width =rightWidth;
                 panMain.Width = flpMain.Width   - panMainRight.Width-30;
             }
             else
             {
-                panMain.Width =min;
-                panMainRight.Width = p;
+                panMain.Width =mainMinWidth;
+                panMainRight.Width = rightWidth;
             }
         }
 
