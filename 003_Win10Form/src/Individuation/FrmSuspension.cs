@@ -12,7 +12,7 @@ namespace Win10Form.Individuation
 	/// </summary>
 	public class FrmSuspension : Form
 	{
-		private Control control;
+		private Control slot;
 
 		public string[] LockScreenShows;
 
@@ -50,16 +50,16 @@ namespace Win10Form.Individuation
 
 		private IContainer components = null;
 
-		public FrmSuspension(Control con)
+		public FrmSuspension(Control slot)
 		{
 			InitializeComponent();
 			Deactivate += FrmSuspension_Deactivate;
-			control = con;
-			if (control != null)
+			this.slot = slot;
+			if (slot != null)
 			{
 				// The caller's position among its siblings is the slot number used to index the
 				// saved list.
-				index = control.Parent.Controls.IndexOf(control);
+				index = slot.Parent.Controls.IndexOf(slot);
 			}
 			// The saved setting holds one title per slot joined by '■'; for example "天气■无■Mail"
 			// gives three slots.
@@ -102,8 +102,8 @@ namespace Win10Form.Individuation
 		/// <param name="e"></param>
 		private void Itl_Select_Click(object sender, EventArgs e)
 		{
-			ImageText_Lock imageText_Lock1 = sender as ImageText_Lock;
-			LockScreenShows[index] = imageText_Lock1.Title;
+			ImageText_Lock selected = sender as ImageText_Lock;
+			LockScreenShows[index] = selected.Title;
 			string _LockScreenShow = "";
 			int LockScreenShowCount = LockScreenShows.Count();
 			// Rebuilds the '■'-joined string after the clash check so a cleared slot is saved as
@@ -112,12 +112,12 @@ namespace Win10Form.Individuation
 			{
 				// Picking an app already shown in another slot clears that slot to "无" and resets
 				// its icon, so one app holds one slot; "无" itself may repeat across slots.
-				if (i != index && !imageText_Lock1.Title.Equals("无") && LockScreenShows[i].Equals(imageText_Lock1.Title))
+				if (i != index && !selected.Title.Equals("无") && LockScreenShows[i].Equals(selected.Title))
 				{
 					LockScreenShows[i] = "无";
 					// Assumes the caller's siblings line up one-to-one with the saved slot list,
 					// so slot i is Parent.Controls[i].
-					control.Parent.Controls[i].BackgroundImage = Properties.Resources.BtnLock3;
+					slot.Parent.Controls[i].BackgroundImage = Properties.Resources.BtnLock3;
 				}
 				if (i != 0)
 				{
@@ -125,13 +125,13 @@ namespace Win10Form.Individuation
 				}
 				_LockScreenShow += LockScreenShows[i];
 			}
-			if (imageText_Lock1.Title.Equals("无"))
+			if (selected.Title.Equals("无"))
 			{
-				control.BackgroundImage = Properties.Resources.BtnLock3;
+				slot.BackgroundImage = Properties.Resources.BtnLock3;
 			}
 			else
 			{
-				control.BackgroundImage = imageText_Lock1.Image;
+				slot.BackgroundImage = selected.Image;
 			}
 			AllData.Instance.individuationInfo.LockScreenShow = _LockScreenShow;
 			Close();
