@@ -42,10 +42,10 @@ namespace Win10Form.UpdateSecurity
             {
                 // The Click handlers above must be attached before this loop, because the page is
                 // only built when PerformClick reaches ImageText2_Click.
-                ImageText It_t = it as ImageText;
-                if (It_t != null && It_t.Title.Equals(Title))
+                ImageText entry = it as ImageText;
+                if (entry != null && entry.Title.Equals(Title))
                 {
-                    It_t.PerformClick();
+                    entry.PerformClick();
                     break;
                 }
             }
@@ -220,12 +220,12 @@ namespace Win10Form.UpdateSecurity
         {
             foreach (Control it in flowLayoutPanel2.Controls)
             {
-                ImageText It_t = it as ImageText;
+                ImageText entry = it as ImageText;
                 // sender.ToString() must return an exact menu Title; if it doesn't, the click does
                 // nothing, and a null sender throws here.
-                if (It_t != null && It_t.Title.Equals(sender.ToString()))
+                if (entry != null && entry.Title.Equals(sender.ToString()))
                 {
-                    It_t.PerformClick();
+                    entry.PerformClick();
                     break;
                 }
             }
