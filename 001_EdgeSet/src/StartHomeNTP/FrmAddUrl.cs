@@ -30,7 +30,7 @@ namespace EdgeSet.StartHomeNTP
         {
             InitializeComponent();
             textBox1.GotFocus += txt_GotFocus;
-            textBox1.LostFocus += lost_GotFocus;
+            textBox1.LostFocus += txt_LostFocus;
         }
         /// <summary>
         /// 新建一个修改网址对话框
@@ -47,7 +47,7 @@ namespace EdgeSet.StartHomeNTP
             // Set after InitializeComponent, so "保存" replaces the designer's "添加".
             LeftButtonText = "保存";
             textBox1.GotFocus += txt_GotFocus;
-            textBox1.LostFocus += lost_GotFocus;
+            textBox1.LostFocus += txt_LostFocus;
         }
 
         private void panelBorder_MouseEnter(object sender, EventArgs e)
@@ -83,7 +83,7 @@ namespace EdgeSet.StartHomeNTP
         /// <summary>
         /// 对话框内的输入框失去焦点事件
         /// </summary>
-        private void lost_GotFocus(object sender, EventArgs e)
+        private void txt_LostFocus(object sender, EventArgs e)
         {
             textBox1.ForeColor = Color.Gray;
             panelBorder.BorderColor = Color.FromArgb(190, 190, 190);

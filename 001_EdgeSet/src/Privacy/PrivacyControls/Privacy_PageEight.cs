@@ -17,7 +17,7 @@ namespace EdgeSet.Privacy.PrivacyControls
             btnChoose.Tag = btnCurrent;
             btnCurrent.Tag = btnChoose;
             textBox.GotFocus += txt_GotFocus;
-            textBox.LostFocus += lost_GotFocus;
+            textBox.LostFocus += txt_LostFocus;
             btnChoose.CheckedValueChanged += buttonPanel22_CheckedValueChanged;
 
         }
@@ -35,7 +35,7 @@ namespace EdgeSet.Privacy.PrivacyControls
             panelBorder.BorderWidth = 2;
 
         }
-        private void lost_GotFocus(Object sender, EventArgs e)
+        private void txt_LostFocus(Object sender, EventArgs e)
         {
             // The placeholder is put back only while the current provider is chosen, so a custom
             // entry survives losing focus.
@@ -59,8 +59,8 @@ namespace EdgeSet.Privacy.PrivacyControls
             if (!item.IsCheck) 
             {
                 item.IsCheck = !item.IsCheck;
-                ButtonPanel2 item2 = (ButtonPanel2)item.Tag;
-                item2.IsCheck = !item2.IsCheck;
+                ButtonPanel2 partner = (ButtonPanel2)item.Tag;
+                partner.IsCheck = !partner.IsCheck;
             }
         }
 
