@@ -73,17 +73,17 @@ namespace EdgeSet.Model
                 {
                     // Each line starts with "<edge> > <section>", so removing the edge prefix and
                     // the following '>' and spaces leaves the section tag at the start.
-                    var l = line.Substring(edge.Length).TrimStart('>', ' ');
+                    var sectionLine = line.Substring(edge.Length).TrimStart('>', ' ');
                     // Matching is by prefix, so if one section tag began with another's text, the
                     // earlier branch would take that section's lines.
-                    if (l.StartsWith(privacy))
-                        TypeWrite(l, PrivacySettings);
-                    else if (l.StartsWith(appearance))
-                        TypeWrite(l, AppearanceSettings);
-                    else if (l.StartsWith(start))
-                        TypeWrite(l, StartHomeNTPSettings);
-                    else if (l.StartsWith(browser))
-                        TypeWrite(l, DefaultBrowserSettings);
+                    if (sectionLine.StartsWith(privacy))
+                        TypeWrite(sectionLine, PrivacySettings);
+                    else if (sectionLine.StartsWith(appearance))
+                        TypeWrite(sectionLine, AppearanceSettings);
+                    else if (sectionLine.StartsWith(start))
+                        TypeWrite(sectionLine, StartHomeNTPSettings);
+                    else if (sectionLine.StartsWith(browser))
+                        TypeWrite(sectionLine, DefaultBrowserSettings);
                 }
             }
             // Always reached, even when the file does not exist, so saving on change is enabled
@@ -146,10 +146,10 @@ namespace EdgeSet.Model
         private string GetDescription(Type type)
         {
             string res = "";
-            object[] properties = type.GetCustomAttributes(typeof(TagAttribute), true);
-            if (properties.Length > 0)
+            object[] attributes = type.GetCustomAttributes(typeof(TagAttribute), true);
+            if (attributes.Length > 0)
             {
-                var tag = properties[0] as TagAttribute;
+                var tag = attributes[0] as TagAttribute;
                 if (tag != null)
                 {
                     res = tag.GetDescription;
@@ -158,16 +158,16 @@ namespace EdgeSet.Model
             return res;
         }
         /// <summary>
-        /// Same as the type overload but for a property; "" means no Tag, and GetValus then leaves
+        /// Same as the type overload but for a property; "" means no Tag, and GetValues then leaves
         /// the property segment out.
         /// </summary>
         private string GetDescription(PropertyInfo info)
         {
             string res = "";
-            object[] properties = info.GetCustomAttributes(typeof(TagAttribute), true);
-            if (properties.Length > 0)
+            object[] attributes = info.GetCustomAttributes(typeof(TagAttribute), true);
+            if (attributes.Length > 0)
             {
-                var tag = properties[0] as TagAttribute;
+                var tag = attributes[0] as TagAttribute;
                 if (tag != null)
                 {
                     res = tag.GetDescription;
@@ -185,10 +185,10 @@ namespace EdgeSet.Model
             // Sections are written in a fixed order; Load does not rely on it because it routes
             // each line by its section prefix.
             List<string> lines = new List<string>();
-            lines.AddRange(GetValus(PrivacySettings));
-            lines.AddRange(GetValus(AppearanceSettings));
-            lines.AddRange(GetValus(StartHomeNTPSettings));
-            lines.AddRange(GetValus(DefaultBrowserSettings));
+            lines.AddRange(GetValues(PrivacySettings));
+            lines.AddRange(GetValues(AppearanceSettings));
+            lines.AddRange(GetValues(StartHomeNTPSettings));
+            lines.AddRange(GetValues(DefaultBrowserSettings));
             var data = CommonTools.GzipCompressString(CommonTools.Serialize(lines));
             File.WriteAllText(filePath, data, Encoding.UTF8);
         }
@@ -197,7 +197,7 @@ namespace EdgeSet.Model
         /// Builds one line per public property: "&lt;edge&gt; &gt; &lt;section&gt;[ &gt;
         /// &lt;tag&gt;]□&lt;Name&gt;□&lt;value&gt;".
         /// </summary>
-        private List<string> GetValus<T>(T t)
+        private List<string> GetValues<T>(T t)
         {
             Type type = t.GetType();
             string edge = GetDescription(GetType());
@@ -243,10 +243,10 @@ namespace EdgeSet.Model
             try
             {
                 // Field 1 is the property name and field 2 is the value, matching the layout
-                // written by GetValus.
-                var rule = line.Split('□');
-                var name = rule[1].Trim();
-                var value = rule[2].Trim();
+                // written by GetValues.
+                var fields = line.Split('□');
+                var name = fields[1].Trim();
+                var value = fields[2].Trim();
                 var info = t.GetType().GetProperty(name);
                 if (info != null)
                 {
@@ -287,10 +287,9 @@ namespace EdgeSet.Model
                 }
 
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 // Any malformed line is skipped silently so the remaining lines still load.
-                var s = ex.Message;
             }
         }
         #endregion

@@ -69,7 +69,7 @@ namespace EdgeSet.Model.StartHomeNTP
         [Tag("“开始”按钮", "新标签页")]
         public bool IsNewTab { get => _isNewTab; set { _isNewTab = value; OnPropertyChanged(null); } }
         /// <summary>
-        /// Unset, this is null and GetValus writes an empty value, which comes back as "" instead
+        /// Unset, this is null and GetValues writes an empty value, which comes back as "" instead
         /// of null.
         /// </summary>
         [Tag("“开始”按钮")]
