@@ -25,7 +25,7 @@ namespace EdgeSet.Controls
         /// Each property keeps its value in a field and also pushes it to its control, so the
         /// getter returns the last value set, not what the control shows.
         /// </summary>
-        private string leftButtonTect;
+        private string leftButtonText;
         private string rightButtonText;
         private Color titleColor;
         private string titleText;
@@ -41,7 +41,7 @@ namespace EdgeSet.Controls
         /// <summary>
         /// 左边按钮点击事件
         /// </summary>
-        public new event EventHandler LeftButtonClick;
+        public event EventHandler LeftButtonClick;
         /// <summary>
         /// 右边按钮点击事件
         /// </summary>
@@ -53,12 +53,12 @@ namespace EdgeSet.Controls
         {
             set
             {
-                leftButtonTect = value;
+                leftButtonText = value;
                 btnLeft.Text = value;
             }
             get
             {
-                return leftButtonTect;
+                return leftButtonText;
             }
         }
         /// <summary>
