@@ -3,10 +3,8 @@ namespace EdgeSet.DefaultBrowser.DefaultControls
     using EdgeSet.Controls;
     using EdgeSet.Model;
     using System;
-    using System.CodeDom.Compiler;
     using System.ComponentModel;
     using System.Drawing;
-    using System.Runtime.CompilerServices;
     using System.Windows.Forms;
 
     /// <summary>

@@ -3,11 +3,9 @@ namespace EdgeSet.DefaultBrowser.DefaultControls
     using EdgeSet.Controls;
     using EdgeSet.Model;
     using System;
-    using System.CodeDom.Compiler;
     using System.Collections.Generic;
     using System.ComponentModel;
     using System.Drawing;
-    using System.Runtime.CompilerServices;
     using System.Windows.Forms;
 
     /// <summary>
