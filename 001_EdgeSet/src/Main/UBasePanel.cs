@@ -12,8 +12,7 @@ namespace EdgeSet.Main
     public class UBasePanel : UserControl
     {
         /// <summary>
-        /// Holds designer components; it is never assigned here, so Dispose finds it null unless a
-        /// subclass sets it.
+        /// Holds designer components; it is never assigned, so Dispose always finds it null.
         /// </summary>
         private System.ComponentModel.IContainer components;
 
