@@ -258,9 +258,9 @@ namespace EdgeSet.Model
                     {
                         // Empty entries are dropped, so an empty saved list comes back as an empty
                         // list, not one holding "".
-                        var arr = value.Split(new char[] { '■' }, StringSplitOptions.RemoveEmptyEntries);
+                        var items = value.Split(new char[] { '■' }, StringSplitOptions.RemoveEmptyEntries);
                         var list = new List<string>();
-                        foreach (var item in arr)
+                        foreach (var item in items)
                         {
                             list.Add(item);
                         }
