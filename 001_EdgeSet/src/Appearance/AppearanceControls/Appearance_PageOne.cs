@@ -108,13 +108,13 @@ namespace EdgeSet.Appearance.AppearanceControls
             // Only the panels in the clicked tile's own parent are touched. Exactly one of them
             // ends up selected, and assigning OverallAppearance re-runs SetOverallAppearance with
             // the same title, so the selection stays consistent.
-            PicturePanel thisPannel = (PicturePanel)sender;
-            foreach (object item in thisPannel.Parent.Controls)
+            PicturePanel clicked = (PicturePanel)sender;
+            foreach (object item in clicked.Parent.Controls)
             {
                 PicturePanel picture = item as PicturePanel;
                 if(picture != null)
                 {
-                    picture.IsSelect = thisPannel == picture;
+                    picture.IsSelect = clicked == picture;
                     if(picture.IsSelect)
                     {
                         OverallAppearance = picture.TitleText;
@@ -130,13 +130,13 @@ namespace EdgeSet.Appearance.AppearanceControls
         /// <param name="e"></param>
         private void picturePanel2_Click(object sender, EventArgs e)
         {
-            PicturePanel thisPannel = (PicturePanel)sender;
-            foreach (object item in thisPannel.Parent.Controls)
+            PicturePanel clicked = (PicturePanel)sender;
+            foreach (object item in clicked.Parent.Controls)
             {
                 PicturePanel picture = item as PicturePanel;
                 if(picture != null)
                 {
-                    picture.IsSelect = thisPannel == picture;
+                    picture.IsSelect = clicked == picture;
                     if(picture.IsSelect)
                     {
                         Theme = picture.TitleText;
