@@ -73,17 +73,17 @@ namespace Win10Form
         /// </summary>
         private void FrmCunchuPeizhi_SizeChanged(object sender, EventArgs e)
         {
-            int len1 = 529;
-            int len2 = 260;
-            if (flpMain.Width - len1 - 30 > len2)
+            int panMainMinWidth = 529;
+            int panMainRightWidth = 260;
+            if (flpMain.Width - panMainMinWidth - 30 > panMainRightWidth)
             {
-                panMainRight.Width = len2;
+                panMainRight.Width = panMainRightWidth;
                 panMain.Width = flpMain.Width - panMainRight.Width - 30;
             }
             else
             {
-                panMain.Width = len1;
-                panMainRight.Width = len2;
+                panMain.Width = panMainMinWidth;
+                panMainRight.Width = panMainRightWidth;
             }
         }
 

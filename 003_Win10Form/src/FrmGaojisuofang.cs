@@ -41,17 +41,17 @@ namespace Win10Form
         }
         private void FrmGaojisuofang_SizeChanged(object sender, EventArgs e)
         {
-            int len1 = 529;
-            int len2 = 260;
-            if (flpMain.Width - len1 - 30 > len2)
+            int panMainMinWidth = 529;
+            int panMainRightWidth = 260;
+            if (flpMain.Width - panMainMinWidth - 30 > panMainRightWidth)
             {
-                panMainRight.Width = len2;
+                panMainRight.Width = panMainRightWidth;
                 panMain.Width = flpMain.Width - panMainRight.Width - 30;
             }
             else
             {
-                panMain.Width = len1;
-                panMainRight.Width = len2;
+                panMain.Width = panMainMinWidth;
+                panMainRight.Width = panMainRightWidth;
             }
         }
         /// <summary>
@@ -64,17 +64,17 @@ namespace Win10Form
             txtSuofang.Text = txtSuofang.Text.Trim();
             AllData.Instance.individuationInfo.CustomChangeText = txtSuofang.Text;
             AllData.Instance.individuationInfo.Display_ChangeText = txtSuofang.Text + "%";
-            bool b = true;
+            bool isNew = true;
             // An existing "N%" item is reused so that applying the same value twice does not add a
             // duplicate.
             for (int i = 0; i < this.comboBox_Win10.Items.Count; i++)
             {
                 if (this.comboBox_Win10.Items[i].ToString().Equals(txtSuofang.Text + "%"))
                 {
-                    b = false; this.comboBox_Win10.SelectedIndex = i; break;
+                    isNew = false; this.comboBox_Win10.SelectedIndex = i; break;
                 }
             }
-            if (b)
+            if (isNew)
             {
                 this.comboBox_Win10.Items.Add(txtSuofang.Text + "%"); this.comboBox_Win10.SelectedIndex = this.comboBox_Win10.Items.Count - 1;
             }
@@ -95,8 +95,8 @@ namespace Win10Form
             btnSetIP.Enabled = false;
             if (!txtSuofang.Text.Trim().Equals(""))
             {
-                int yk;
-                if (int.TryParse(txtSuofang.Text.Trim(), out yk) && yk>=100&&!(yk>500))
+                int percent;
+                if (int.TryParse(txtSuofang.Text.Trim(), out percent) && percent>=100&&!(percent>500))
                 {
                     btnSetIP.Enabled = true;
                 }
