@@ -22,11 +22,11 @@ namespace Win10Form.Help
     {
         #region 写入文件
         /// <summary>
-        /// Rebuilds the whole file at path str from every settings object that is not null. A null
+        /// Rebuilds the whole file at path from every settings object that is not null. A null
         /// section writes no lines, so on reload those fields keep whatever the objects already
         /// held.
         /// </summary>
-        public static void StreamWriteFile(string str)
+        public static void StreamWriteFile(string path)
         {
             // The guid ties the start, end and error trace lines of one save together when several
             // saves interleave in the trace output.
@@ -37,9 +37,9 @@ namespace Win10Form.Help
             System.Diagnostics.Trace.WriteLine(guid + ":"+  System.DateTime.Now.ToString("开始mmssfff"));
             // The old file is removed before anything is built. If a later step throws, no file is
             // left at the path.
-            if (File.Exists(str))
+            if (File.Exists(path))
             {
-                File.Delete(str);
+                File.Delete(path);
             }
             try
             {
@@ -654,7 +654,7 @@ namespace Win10Form.Help
                 string txt = CommonTools.GzipCompressString(CommonTools.Serialize(lstData));
                 // The compressed text is written as UTF-8, the same encoding that ReadTxtContent
                 // reads it with.
-                File.WriteAllText(str, txt, Encoding.UTF8);
+                File.WriteAllText(path, txt, Encoding.UTF8);
                 System.Diagnostics.Trace.WriteLine(guid + ":" + System.DateTime.Now.ToString("结束mmssfff"));
             }
             catch (Exception ex)
@@ -725,9 +725,9 @@ namespace Win10Form.Help
         /// <summary>
         /// 读取文件
         /// </summary>
-        /// <param name="Path">文件路径</param>
+        /// <param name="path">文件路径</param>
         /// <param name="type">读取类型</param>
-        public static void ReadTxtContent(string Path, AllData.DataType type)
+        public static void ReadTxtContent(string path, AllData.DataType type)
         {
             // The save handlers are detached first, so repopulating or replacing objects during
             // the load does not start saves. AfterRead must always follow to reattach them.
@@ -779,9 +779,9 @@ namespace Win10Form.Help
             #endregion
             // A missing file is not an error. The objects keep their current or freshly created
             // values, and the handlers are still reattached.
-            if (File.Exists(Path))
+            if (File.Exists(path))
             {
-                var str = File.ReadAllText(Path, Encoding.UTF8);
+                var str = File.ReadAllText(path, Encoding.UTF8);
               
                // This reverses the write steps: decompress the UTF-8 text, then deserialize it
                // back to the list of lines.
@@ -935,34 +935,33 @@ namespace Win10Form.Help
         {
             try
             {
-                string[] strar = null;
-                strar = line.Split('□');
+                string[] parts = line.Split('□');
                 // Both the name and the value are trimmed, so spaces around either separator are
                 // dropped. A line with fewer than three parts throws here and is swallowed below.
-                string filedName = strar[1].Trim();
-                string filedValue = strar[2].Trim();
-                var f = t.GetType().GetField(filedName, BindingFlags.Instance | BindingFlags.NonPublic);
-                if (f != null)
+                string fieldName = parts[1].Trim();
+                string fieldValue = parts[2].Trim();
+                var field = t.GetType().GetField(fieldName, BindingFlags.Instance | BindingFlags.NonPublic);
+                if (field != null)
                 {
-                    if (f.FieldType == typeof(string)) { f.SetValue(t, filedValue); }
-                    else if (f.FieldType == typeof(int)) { f.SetValue(t, int.Parse(filedValue)); }
-                    else if (f.FieldType == typeof(bool))
+                    if (field.FieldType == typeof(string)) { field.SetValue(t, fieldValue); }
+                    else if (field.FieldType == typeof(int)) { field.SetValue(t, int.Parse(fieldValue)); }
+                    else if (field.FieldType == typeof(bool))
                     {
                         int num;
                         // A numeric value sets true only when the text is exactly "1". For
                         // example, "0" and "2" both set false.
-                        if (int.TryParse(filedValue, out num))
+                        if (int.TryParse(fieldValue, out num))
                         {
-                            f.SetValue(t, filedValue == "1");
+                            field.SetValue(t, fieldValue == "1");
                         }
                         else
                         {
                             bool b;
                             // This accepts "True" or "False" in any letter case. Any other text
                             // leaves the field unchanged.
-                            if (bool.TryParse(filedValue, out b))
+                            if (bool.TryParse(fieldValue, out b))
                             {
-                                f.SetValue(t, Convert.ToBoolean(filedValue));
+                                field.SetValue(t, Convert.ToBoolean(fieldValue));
                             }
                         }
                     }
