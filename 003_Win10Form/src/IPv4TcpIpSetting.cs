@@ -721,11 +721,11 @@ namespace Win10Form
             // WM_SYSCOMMAND with SC_CLOSE in WParam means close from the title bar or system menu.
             // It is treated the same as Cancel. The low four bits of WParam belong to the system.
             const int WM_SYSCOMMAND = 274;
-            const int CLOSE_FLAG = 61536;
+            const int SC_CLOSE = 61536;
 
             if (msg.Msg == WM_SYSCOMMAND)
             {
-                if (((int)msg.WParam & 0xFFF0) == CLOSE_FLAG)
+                if (((int)msg.WParam & 0xFFF0) == SC_CLOSE)
                 {
                     //这里使用了深拷贝，两个对象不相互 影响
                     AllData.Instance.netWorkInfo_Temporary = AllData.Instance.netWorkInfo.Clone<NetWorkInfo>();
@@ -738,31 +738,31 @@ namespace Win10Form
         /// <summary>
         /// dns服务器上下顺序调整方法
         /// </summary>
-        /// <param name="lstDns">选中的ListBox_数据源</param>
+        /// <param name="listBox">选中的ListBox_数据源</param>
 
-        public void MoveUp(ListBox lstDns)
+        public void MoveUp(ListBox listBox)
         {
             // Swaps the selected item with the one above. Moving SelectedIndex afterwards keeps
             // the same text selected, and SelectedIndexChanged refreshes the arrow images.
-            if (lstDns.SelectedIndex > 0)
+            if (listBox.SelectedIndex > 0)
             {
-                string strtemp = lstDns.Items[lstDns.SelectedIndex].ToString();
-                lstDns.Items[lstDns.SelectedIndex] = lstDns.Items[lstDns.SelectedIndex - 1].ToString();
-                lstDns.Items[lstDns.SelectedIndex - 1] = strtemp;
-                lstDns.SelectedIndex--;
-                lstDns.SelectedItem = lstDns.Items[lstDns.SelectedIndex];
+                string strtemp = listBox.Items[listBox.SelectedIndex].ToString();
+                listBox.Items[listBox.SelectedIndex] = listBox.Items[listBox.SelectedIndex - 1].ToString();
+                listBox.Items[listBox.SelectedIndex - 1] = strtemp;
+                listBox.SelectedIndex--;
+                listBox.SelectedItem = listBox.Items[listBox.SelectedIndex];
             }
         }
-        public void MoveDown(ListBox lstDns)
+        public void MoveDown(ListBox listBox)
         {
             // Does nothing when nothing is selected or the selected item is already last.
-            if (lstDns.SelectedIndex >= 0 && lstDns.SelectedIndex < lstDns.Items.Count - 1)
+            if (listBox.SelectedIndex >= 0 && listBox.SelectedIndex < listBox.Items.Count - 1)
             {
-                string strtemp = lstDns.Items[lstDns.SelectedIndex].ToString();
-                lstDns.Items[lstDns.SelectedIndex] = lstDns.Items[lstDns.SelectedIndex + 1].ToString();
-                lstDns.Items[lstDns.SelectedIndex + 1] = strtemp;
-                lstDns.SelectedIndex += 1;
-                lstDns.SelectedItem = lstDns.Items[lstDns.SelectedIndex];
+                string strtemp = listBox.Items[listBox.SelectedIndex].ToString();
+                listBox.Items[listBox.SelectedIndex] = listBox.Items[listBox.SelectedIndex + 1].ToString();
+                listBox.Items[listBox.SelectedIndex + 1] = strtemp;
+                listBox.SelectedIndex += 1;
+                listBox.SelectedItem = listBox.Items[listBox.SelectedIndex];
             }
         }
         #region 单选
