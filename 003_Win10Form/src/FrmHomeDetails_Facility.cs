@@ -43,44 +43,44 @@ namespace Win10Form
 
         private void ImageText2_Click(object sender, EventArgs e)
         {
-            var r = sender as ImageText;
-            if (r != null)
+            var imageText = sender as ImageText;
+            if (imageText != null)
             {
-                r.Focus();
+                imageText.Focus();
                 PnlRq.Controls.ClearAndDispose();
-                LblTitle.Text = r.Title;
+                LblTitle.Text = imageText.Title;
                 // Panels are picked by a substring of the entry's Title, as set in the designer. A
                 // title that matches none of these leaves PnlRq empty, so renaming an entry can
                 // silently drop its panel.
-                if (r.Title.Contains("蓝牙"))
+                if (imageText.Title.Contains("蓝牙"))
                 {
-                    var x = new BluetoothUser { Dock = DockStyle.Fill };
-                    PnlRq.Controls.Add(x);
+                    var bluetoothUser = new BluetoothUser { Dock = DockStyle.Fill };
+                    PnlRq.Controls.Add(bluetoothUser);
                     // Each click builds a new panel, so this handler is attached once per
                     // instance. Only the Bluetooth panel's printer link opens the printer window.
-                    x.LblPrinter.Click += LblPrinter_Click;
+                    bluetoothUser.LblPrinter.Click += LblPrinter_Click;
                 }
-                else if (r.Title.Contains("打印机"))
+                else if (imageText.Title.Contains("打印机"))
                 {
                     PnlRq.Controls.Add(new PrinterUser { Dock = DockStyle.Fill });
                 }
-                else if (r.Title.Contains("鼠标"))
+                else if (imageText.Title.Contains("鼠标"))
                 {
                     PnlRq.Controls.Add(new MouseUser { Dock = DockStyle.Fill });
                 }
-                else if (r.Title.Contains("输入"))
+                else if (imageText.Title.Contains("输入"))
                 {
                     PnlRq.Controls.Add(new ImportUser { Dock = DockStyle.Fill });
                 }
-                else if (r.Title.Contains("笔"))
+                else if (imageText.Title.Contains("笔"))
                 {
                     PnlRq.Controls.Add(new PenUser { Dock = DockStyle.Fill });
                 }
-                else if (r.Title.Contains("播放"))
+                else if (imageText.Title.Contains("播放"))
                 {
                     PnlRq.Controls.Add(new AutoplayUser { Dock = DockStyle.Fill });
                 }
-                else if (r.Title.Contains("USB"))
+                else if (imageText.Title.Contains("USB"))
                 {
                     PnlRq.Controls.Add(new USBUser { Dock = DockStyle.Fill });
                 }
@@ -106,8 +106,7 @@ namespace Win10Form
             }
             else
             {
-                var r = new FrmDevicePrinter();
-                r.Show();
+                new FrmDevicePrinter().Show();
             }
         }
     }

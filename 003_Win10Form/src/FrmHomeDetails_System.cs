@@ -103,7 +103,7 @@ namespace Win10Form
                 else if (imgTxt.Title.Contains("投影"))
                 {
                     var uc= new ProjectionUser() { Dock = DockStyle.Fill };
-                    uc.ToRedict += Uc_ToRedict;
+                    uc.ToRedict += Projection_ToRedict;
                     PnlRq.Controls.Add(uc);
                 }
                 else if (imgTxt.Title.Contains("共享"))
@@ -128,7 +128,7 @@ namespace Win10Form
         /// <summary>
         /// Only "guanyu" is acted on; any other name from the projection panel is ignored.
         /// </summary>
-        private void Uc_ToRedict(string ucName)
+        private void Projection_ToRedict(string ucName)
         {
             if(ucName== "guanyu") imageText14.PerformClick();
         }
