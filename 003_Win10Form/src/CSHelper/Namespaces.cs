@@ -1,4 +1,4 @@
-// Namespaces that only `using` lines name (ucVpn.cs); nothing in the first commit fills them.
+// Namespaces that only `using` lines name (ucVpn.cs); no type is declared in them.
 namespace Win10Form.CSHelper.WinAPI
 {
 }
