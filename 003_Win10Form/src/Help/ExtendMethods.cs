@@ -14,7 +14,7 @@ namespace Win10Form.Help
             var str = string.Format(format, arg0);
             list.Add(str);
         }
-        public static void WriteLineAesEncrypt(this BinaryWriter stream, string format, object arg0)
+        public static void WriteFormat(this BinaryWriter stream, string format, object arg0)
         {
             var str = string.Format(format, arg0);
             // BinaryWriter.Write(string) adds a length prefix, so no newline is written and
