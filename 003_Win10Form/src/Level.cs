@@ -23,13 +23,13 @@ namespace Win10Form
         //构造方法
         public Level() { }
         //构造方法2
-        public Level(bool protect, SafeLevel safe, int num, string describe)
+        public Level(bool protect, SafeLevel safe, int level, string describe)
         {
             // Assigns through the properties, but the description goes straight to the field; no
             // value is range-checked, so any int level and a null description are accepted.
             IsProtect = protect;
             SafeLevle = safe;
-            ProtectLevel = num;
+            ProtectLevel = level;
             levelDescribe = describe;
         }
         public bool IsProtect
