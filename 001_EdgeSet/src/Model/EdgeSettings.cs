@@ -268,17 +268,17 @@ namespace EdgeSet.Model
                     }
                     else if (info.PropertyType == typeof(bool))
                     {
-                        int res;
+                        int intValue;
                         // Numeric values, as Save writes them, count as true only when the text is
                         // exactly "1"; "True"/"False" text is also accepted.
-                        if (int.TryParse(value, out res))
+                        if (int.TryParse(value, out intValue))
                         {
                             info.SetValue(t, value == "1", null);
                         }
                         else
                         {
-                            bool r;
-                            if (bool.TryParse(value, out r))
+                            bool boolValue;
+                            if (bool.TryParse(value, out boolValue))
                             {
                                 info.SetValue(t, Convert.ToBoolean(value), null);
                             }

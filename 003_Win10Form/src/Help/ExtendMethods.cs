@@ -11,8 +11,7 @@ namespace Win10Form.Help
     {
         public static void ListAddFormat(this List<string> list, string format, object arg0)
         {
-            var str = string.Format(format, arg0);
-            list.Add(str);
+            list.Add(string.Format(format, arg0));
         }
         public static void WriteFormat(this BinaryWriter stream, string format, object arg0)
         {

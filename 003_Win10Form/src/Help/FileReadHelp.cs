@@ -947,19 +947,19 @@ namespace Win10Form.Help
                     else if (field.FieldType == typeof(int)) { field.SetValue(t, int.Parse(fieldValue)); }
                     else if (field.FieldType == typeof(bool))
                     {
-                        int num;
+                        int intValue;
                         // A numeric value sets true only when the text is exactly "1". For
                         // example, "0" and "2" both set false.
-                        if (int.TryParse(fieldValue, out num))
+                        if (int.TryParse(fieldValue, out intValue))
                         {
                             field.SetValue(t, fieldValue == "1");
                         }
                         else
                         {
-                            bool b;
+                            bool boolValue;
                             // This accepts "True" or "False" in any letter case. Any other text
                             // leaves the field unchanged.
-                            if (bool.TryParse(fieldValue, out b))
+                            if (bool.TryParse(fieldValue, out boolValue))
                             {
                                 field.SetValue(t, Convert.ToBoolean(fieldValue));
                             }
@@ -967,11 +967,10 @@ namespace Win10Form.Help
                     }
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 // Any failure in one line is dropped so that the other lines still load. That
                 // line's field keeps its previous value.
-                string ms = ex.Message;
             }
         }
         #endregion
