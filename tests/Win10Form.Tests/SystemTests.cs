@@ -14,7 +14,7 @@ using Xunit;
 namespace Win10Form.Tests
 {
     /// <summary>
-    /// The System category (issue 7), driven as the program joins it: FrmHome's 系统 tile lays
+    /// The System category, driven as the program joins it: FrmHome's 系统 tile lays
     /// FrmHomeDetails_System over the host, whose left menu shows the pages.
     /// </summary>
     [Collection("Win10Form data file")]
