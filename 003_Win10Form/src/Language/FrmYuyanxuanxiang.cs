@@ -85,22 +85,22 @@ namespace Win10Form.Language
 
         private void FrmYuyanxuanxiang_SizeChanged(object sender, EventArgs e)
         {
-            int mainMinWidth = 529;
-            int rightWidth = 260;
+            int panMainMinWidth = 529;
+            int panMainRightWidth = 260;
             // A wide list gets a fixed 260-px right column and the rest minus a 30-px gutter for
             // the main panel. For example, a width of 1090 leaves 561 over the 529 minimum, so the
             // main panel gets 1090-260-30=800. Narrower widths pin the main panel at 529 and let
             // the list scroll.
-            if (flpMain.Width- mainMinWidth >rightWidth)
+            if (flpMain.Width- panMainMinWidth >panMainRightWidth)
             {
               
-                panMainRight.Width =rightWidth;
+                panMainRight.Width =panMainRightWidth;
                 panMain.Width = flpMain.Width   - panMainRight.Width-30;
             }
             else
             {
-                panMain.Width =mainMinWidth;
-                panMainRight.Width = rightWidth;
+                panMain.Width =panMainMinWidth;
+                panMainRight.Width = panMainRightWidth;
             }
         }
 
